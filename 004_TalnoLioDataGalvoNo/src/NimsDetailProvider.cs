@@ -6,7 +6,6 @@ using System.Data;
 
 using YS.Core;
 using TalnoLio.Entity.GalvoNo;
-using TalnoLio.Entity.Common;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 

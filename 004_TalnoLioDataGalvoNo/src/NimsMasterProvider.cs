@@ -9,6 +9,7 @@ namespace TalnoLio.Data.GalvoNo
 
     using TalnoLio.Core;
     using TalnoLio.Entity.GalvoNo;
+    using TordaZa.Core;
     using YS.Core;
     #endregion
 

@@ -64,7 +64,7 @@ namespace TalnoLio.Business.GalvoNo
             {
                 try
                 {
-                    return new NimsDetailProvider().GetEntity(pDataRow);
+                    return new NimsDetailProvider(null).GetEntity(pDataRow);
                 }
                 catch (ExceptionManager) { throw; }
                 catch (Exception ex) { throw new ExceptionManager(this, "GetEntity(pDataRow)", ex); }

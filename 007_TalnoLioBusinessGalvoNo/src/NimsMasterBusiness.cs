@@ -388,7 +388,7 @@ namespace TalnoLio.Business.GalvoNo
 			{
 				try
 				{
-					return new NimsMasterProvider().GetEntity(pDataRow);
+					return new NimsMasterProvider(null).GetEntity(pDataRow);
 				}
 				catch (ExceptionManager) { throw; }
                 catch (Exception ex) { throw new ExceptionManager(this, "GetEntity(pDataRow)", ex); }

@@ -105,7 +105,7 @@ namespace TalnoLio.Business.GalvoNo
 			{
 				try
 				{
-					return new PharmacistProvider().GetEntity(pDataRow);
+					return new PharmacistProvider(null).GetEntity(pDataRow);
 				}
 				catch (ExceptionManager) { throw; }
                 catch (Exception ex) { throw new ExceptionManager(this, "GetEntity(pDataRow)", ex); }

@@ -63,7 +63,7 @@ namespace TalnoLio.Business.GalvoNo
 			{
 				try
 				{
-					return new PharmacyProvider().GetEntity(pDataRow);
+					return new PharmacyProvider(null).GetEntity(pDataRow);
 				}
 				catch (ExceptionManager) { throw; }
                 catch (Exception ex) { throw new ExceptionManager(this, "GetEntity(pDataRow)", ex); }

@@ -49,7 +49,7 @@ namespace TalnoLio.Business.GalvoNo
 			{
 				try
 				{
-					return new WebProductProvider().GetEntity(pDataRow);
+					return new WebProductProvider(null).GetEntity(pDataRow);
 				}
 				catch (ExceptionManager) { throw; }
                 catch (Exception ex) { throw new ExceptionManager(this, "GetEntity(pDataRow)", ex); }

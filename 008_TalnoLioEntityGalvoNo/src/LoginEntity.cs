@@ -1,0 +1,6 @@
+namespace TalnoLio.Entity.GalvoNo
+{
+	public class LoginEntity
+	{
+	}
+}
