@@ -6,7 +6,7 @@ GRANT ALL ON talnolio.* TO 'talnolio'@'127.0.0.1';
 USE talnolio;
 
 -- Access's built-in IIF
-CREATE FUNCTION IF NOT EXISTS IIF(pCondition BOOLEAN, pTrue VARCHAR(4000), pFalse VARCHAR(4000))
+CREATE OR REPLACE FUNCTION IIF(pCondition BOOLEAN, pTrue VARCHAR(4000), pFalse VARCHAR(4000))
   RETURNS VARCHAR(4000) DETERMINISTIC RETURN IF(pCondition, pTrue, pFalse);
 
 CREATE TABLE IF NOT EXISTS [NimsMaster] (
@@ -58,3 +58,24 @@ CREATE TABLE IF NOT EXISTS [재고변경이력] (
 CREATE TABLE IF NOT EXISTS [사용약품] (
   [상품코드] VARCHAR(10) NOT NULL PRIMARY KEY, [표준코드] VARCHAR(13), [상품명] VARCHAR(100), [마약류] INT
 );
+
+CREATE TABLE IF NOT EXISTS [거래전표] (
+  [전표구분] INT NOT NULL, [입출구분] INT NOT NULL, [전표일자] VARCHAR(8) NOT NULL, [전표번호] INT NOT NULL,
+  [거래시간] VARCHAR(6), [환자성명] VARCHAR(20), [주민등록번호] VARCHAR(14), [발행일자] VARCHAR(8),
+  [처방전교부번호] VARCHAR(5), [요양기관] VARCHAR(20), [발행기관명] VARCHAR(60), [Up_Date] DATETIME, [최종입력일자] DATETIME,
+  [총약제비] INT, [백대백미만총액] INT, [비보약가] INT, [비보조제료] INT, [청구액] INT, [본인부담금] INT,
+  [백대백미만본인부담] INT, [백대백미만청구액] INT, [거래금액] INT,
+  PRIMARY KEY ([전표구분], [입출구분], [전표일자], [전표번호])
+);
+
+-- Web-product database (connection BPSQL): the product catalogue and its two procedures
+CREATE TABLE IF NOT EXISTS [WebProduct] (
+  [PdtCd] VARCHAR(16) NOT NULL PRIMARY KEY, [PdtNm] VARCHAR(100), [PharmCmpNm] VARCHAR(100), [StdCd] VARCHAR(13),
+  [TotCn] INT, [ManCd] VARCHAR(20), [NrcSn] VARCHAR(20), [PrtSn] VARCHAR(20), [IgdSn] VARCHAR(20)
+);
+
+CREATE OR REPLACE PROCEDURE PR_WebProduct_S(IN SearchText VARCHAR(100))
+  SELECT * FROM [WebProduct] WHERE [PdtNm] LIKE CONCAT('%', SearchText, '%') ORDER BY [PdtNm];
+
+CREATE OR REPLACE PROCEDURE PR_WebProduct_S_PK(IN PdtCd VARCHAR(16))
+  SELECT * FROM [WebProduct] WHERE [WebProduct].[PdtCd] = PdtCd;
