@@ -1,4 +1,3 @@
-using YS.Controls;
 namespace BrivoLor
 {
     partial class frm보호정산내역

@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using YS.WinForm.Common;
 using DevExpress.XtraEditors;
 using YS.Core;
 

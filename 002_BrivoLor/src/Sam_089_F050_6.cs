@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using YS.WinForm.Common;
 using YS.Core;
 
 namespace BrivoLor

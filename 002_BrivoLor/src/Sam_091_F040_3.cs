@@ -5,23 +5,15 @@ using System.IO;
 using System.Windows.Forms;
 
 using YS.Core;
-using YS.Core.UI;
-using YS.WinForms.UI;
 
-using YS.Core.DE;
 
 using DevExpress.XtraEditors;
 
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraLayout;
 
 using System.Data;

@@ -4,11 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 
 using YS.Core;
-using YS.Core.Data.Adm;
-using YS.Core.Data.Hnd;
-using YS.Core.Repositories;
-using YS.Core.Sql;
-using YS.Core.Data;
 using System.Data;
 using DevExpress.XtraLayout;
 

@@ -13,7 +13,7 @@ namespace BrivoLor
             this._xit2이전_조제료.StyleController = this._lccInformation;
             this._xit2이전_조제료.TabIndex = 75;
             this._xit2이전_조제료.UseEnterFocus = true;
-            this._xit2이전_조제료.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xit2이전_조제료.UseMaskType = 1;
             this._xit2이전_조제료.UseReadOnly = false;
             this._xit2이전_조제료.Value = 0;
             this._xit2이전_조제료차감액.CancelButton = null;
@@ -39,7 +39,7 @@ namespace BrivoLor
             this._xit2이전_조제료차감액.StyleController = this._lccInformation;
             this._xit2이전_조제료차감액.TabIndex = 76;
             this._xit2이전_조제료차감액.UseEnterFocus = true;
-            this._xit2이전_조제료차감액.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xit2이전_조제료차감액.UseMaskType = 1;
             this._xit2이전_조제료차감액.UseReadOnly = false;
             this._xit2이전_조제료차감액.Value = 0;
             this._xdb2정산_차등지수.CancelButton = null;
@@ -67,7 +67,7 @@ namespace BrivoLor
             this._xdb2정산_차등지수.StyleController = this._lccInformation;
             this._xdb2정산_차등지수.TabIndex = 77;
             this._xdb2정산_차등지수.UseEnterFocus = true;
-            this._xdb2정산_차등지수.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xdb2정산_차등지수.UseMaskType = 1;
             this._xdb2정산_차등지수.UseReadOnly = false;
             this._xdb2정산_차등지수.Value = 0D;
             this._xit2정산_조제횟수.CancelButton = null;
@@ -93,7 +93,7 @@ namespace BrivoLor
             this._xit2정산_조제횟수.StyleController = this._lccInformation;
             this._xit2정산_조제횟수.TabIndex = 78;
             this._xit2정산_조제횟수.UseEnterFocus = true;
-            this._xit2정산_조제횟수.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xit2정산_조제횟수.UseMaskType = 1;
             this._xit2정산_조제횟수.UseReadOnly = false;
             this._xit2정산_조제횟수.Value = 0;
             this._xdb2정산_조제일수.CancelButton = null;
@@ -121,7 +121,7 @@ namespace BrivoLor
             this._xdb2정산_조제일수.StyleController = this._lccInformation;
             this._xdb2정산_조제일수.TabIndex = 79;
             this._xdb2정산_조제일수.UseEnterFocus = true;
-            this._xdb2정산_조제일수.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xdb2정산_조제일수.UseMaskType = 1;
             this._xdb2정산_조제일수.UseReadOnly = false;
             this._xdb2정산_조제일수.Value = 0D;
             this._xdb2정산_약사수.CancelButton = null;
@@ -149,7 +149,7 @@ namespace BrivoLor
             this._xdb2정산_약사수.StyleController = this._lccInformation;
             this._xdb2정산_약사수.TabIndex = 80;
             this._xdb2정산_약사수.UseEnterFocus = true;
-            this._xdb2정산_약사수.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xdb2정산_약사수.UseMaskType = 1;
             this._xdb2정산_약사수.UseReadOnly = false;
             this._xdb2정산_약사수.Value = 0D;
             this._xit2정산_조제료.CancelButton = null;
@@ -175,7 +175,7 @@ namespace BrivoLor
             this._xit2정산_조제료.StyleController = this._lccInformation;
             this._xit2정산_조제료.TabIndex = 81;
             this._xit2정산_조제료.UseEnterFocus = true;
-            this._xit2정산_조제료.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xit2정산_조제료.UseMaskType = 1;
             this._xit2정산_조제료.UseReadOnly = false;
             this._xit2정산_조제료.Value = 0;
             this._xit2정산_조제료차감액.CancelButton = null;
@@ -201,7 +201,7 @@ namespace BrivoLor
             this._xit2정산_조제료차감액.StyleController = this._lccInformation;
             this._xit2정산_조제료차감액.TabIndex = 82;
             this._xit2정산_조제료차감액.UseEnterFocus = true;
-            this._xit2정산_조제료차감액.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xit2정산_조제료차감액.UseMaskType = 1;
             this._xit2정산_조제료차감액.UseReadOnly = false;
             this._xit2정산_조제료차감액.Value = 0;
             this._xit2정산_정산심사결정차액.CancelButton = null;
@@ -227,7 +227,7 @@ namespace BrivoLor
             this._xit2정산_정산심사결정차액.StyleController = this._lccInformation;
             this._xit2정산_정산심사결정차액.TabIndex = 83;
             this._xit2정산_정산심사결정차액.UseEnterFocus = true;
-            this._xit2정산_정산심사결정차액.UseMaskType = YSCore.CoreClasses.DataTypeHelper.EditMaskType.Numeric;
+            this._xit2정산_정산심사결정차액.UseMaskType = 1;
             this._xit2정산_정산심사결정차액.UseReadOnly = false;
             this._xit2정산_정산심사결정차액.Value = 0;
             this._xtt2참조란.CancelButton = null;

@@ -1,8 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using YS.XtraGrid;
-using YS.Util;
-using YS.XCommon;
 
 
 namespace BrivoLor
@@ -30,7 +27,7 @@ namespace BrivoLor
          this._xit3정산_비급여총액.StyleController = this._lccInformation;
          this._xit3정산_비급여총액.TabIndex = 68;
          this._xit3정산_비급여총액.UseEnterFocus = true;
-         this._xit3정산_비급여총액.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_비급여총액.UseMaskType = 1;
          this._xit3정산_비급여총액.UseReadOnly = false;
          this._xit3정산_비급여총액.Value = 0;
          this._xit3정산_의료급여비용총액1.CancelButton = null;
@@ -56,7 +53,7 @@ namespace BrivoLor
          this._xit3정산_의료급여비용총액1.StyleController = this._lccInformation;
          this._xit3정산_의료급여비용총액1.TabIndex = 69;
          this._xit3정산_의료급여비용총액1.UseEnterFocus = true;
-         this._xit3정산_의료급여비용총액1.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_의료급여비용총액1.UseMaskType = 1;
          this._xit3정산_의료급여비용총액1.UseReadOnly = false;
          this._xit3정산_의료급여비용총액1.Value = 0;
          this._xit3정산_본인일부부담금.CancelButton = null;
@@ -82,7 +79,7 @@ namespace BrivoLor
          this._xit3정산_본인일부부담금.StyleController = this._lccInformation;
          this._xit3정산_본인일부부담금.TabIndex = 70;
          this._xit3정산_본인일부부담금.UseEnterFocus = true;
-         this._xit3정산_본인일부부담금.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_본인일부부담금.UseMaskType = 1;
          this._xit3정산_본인일부부담금.UseReadOnly = false;
          this._xit3정산_본인일부부담금.Value = 0;
          this._xit3정산_대불금.CancelButton = null;
@@ -108,7 +105,7 @@ namespace BrivoLor
          this._xit3정산_대불금.StyleController = this._lccInformation;
          this._xit3정산_대불금.TabIndex = 71;
          this._xit3정산_대불금.UseEnterFocus = true;
-         this._xit3정산_대불금.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_대불금.UseMaskType = 1;
          this._xit3정산_대불금.UseReadOnly = false;
          this._xit3정산_대불금.Value = 0;
          this._xit3정산_장애인의료비.CancelButton = null;
@@ -134,7 +131,7 @@ namespace BrivoLor
          this._xit3정산_장애인의료비.StyleController = this._lccInformation;
          this._xit3정산_장애인의료비.TabIndex = 72;
          this._xit3정산_장애인의료비.UseEnterFocus = true;
-         this._xit3정산_장애인의료비.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_장애인의료비.UseMaskType = 1;
          this._xit3정산_장애인의료비.UseReadOnly = false;
          this._xit3정산_장애인의료비.Value = 0;
          this._xit3정산_보장기관부담금.CancelButton = null;
@@ -160,7 +157,7 @@ namespace BrivoLor
          this._xit3정산_보장기관부담금.StyleController = this._lccInformation;
          this._xit3정산_보장기관부담금.TabIndex = 73;
          this._xit3정산_보장기관부담금.UseEnterFocus = true;
-         this._xit3정산_보장기관부담금.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_보장기관부담금.UseMaskType = 1;
          this._xit3정산_보장기관부담금.UseReadOnly = false;
          this._xit3정산_보장기관부담금.Value = 0;
          this._xit3정산_의료급여비용총액2.CancelButton = null;
@@ -186,7 +183,7 @@ namespace BrivoLor
          this._xit3정산_의료급여비용총액2.StyleController = this._lccInformation;
          this._xit3정산_의료급여비용총액2.TabIndex = 74;
          this._xit3정산_의료급여비용총액2.UseEnterFocus = true;
-         this._xit3정산_의료급여비용총액2.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_의료급여비용총액2.UseMaskType = 1;
          this._xit3정산_의료급여비용총액2.UseReadOnly = false;
          this._xit3정산_의료급여비용총액2.Value = 0;
          this._xit3정산_보훈청구액.CancelButton = null;
@@ -212,7 +209,7 @@ namespace BrivoLor
          this._xit3정산_보훈청구액.StyleController = this._lccInformation;
          this._xit3정산_보훈청구액.TabIndex = 75;
          this._xit3정산_보훈청구액.UseEnterFocus = true;
-         this._xit3정산_보훈청구액.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_보훈청구액.UseMaskType = 1;
          this._xit3정산_보훈청구액.UseReadOnly = false;
          this._xit3정산_보훈청구액.Value = 0;
          this._xit3정산_정산심사결정액.CancelButton = null;
@@ -238,7 +235,7 @@ namespace BrivoLor
          this._xit3정산_정산심사결정액.StyleController = this._lccInformation;
          this._xit3정산_정산심사결정액.TabIndex = 76;
          this._xit3정산_정산심사결정액.UseEnterFocus = true;
-         this._xit3정산_정산심사결정액.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_정산심사결정액.UseMaskType = 1;
          this._xit3정산_정산심사결정액.UseReadOnly = false;
          this._xit3정산_정산심사결정액.Value = 0;
          this._xit3정산_위탁검사직접지급금.CancelButton = null;
@@ -264,7 +261,7 @@ namespace BrivoLor
          this._xit3정산_위탁검사직접지급금.StyleController = this._lccInformation;
          this._xit3정산_위탁검사직접지급금.TabIndex = 77;
          this._xit3정산_위탁검사직접지급금.UseEnterFocus = true;
-         this._xit3정산_위탁검사직접지급금.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_위탁검사직접지급금.UseMaskType = 1;
          this._xit3정산_위탁검사직접지급금.UseReadOnly = false;
          this._xit3정산_위탁검사직접지급금.Value = 0;
          this._xit3정산_정산심사결정차액.CancelButton = null;
@@ -290,7 +287,7 @@ namespace BrivoLor
          this._xit3정산_정산심사결정차액.StyleController = this._lccInformation;
          this._xit3정산_정산심사결정차액.TabIndex = 78;
          this._xit3정산_정산심사결정차액.UseEnterFocus = true;
-         this._xit3정산_정산심사결정차액.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_정산심사결정차액.UseMaskType = 1;
          this._xit3정산_정산심사결정차액.UseReadOnly = false;
          this._xit3정산_정산심사결정차액.Value = 0;
          this._xit3정산_의료급여백대백본인부담금총액.CancelButton = null;
@@ -316,7 +313,7 @@ namespace BrivoLor
          this._xit3정산_의료급여백대백본인부담금총액.StyleController = this._lccInformation;
          this._xit3정산_의료급여백대백본인부담금총액.TabIndex = 81;
          this._xit3정산_의료급여백대백본인부담금총액.UseEnterFocus = true;
-         this._xit3정산_의료급여백대백본인부담금총액.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_의료급여백대백본인부담금총액.UseMaskType = 1;
          this._xit3정산_의료급여백대백본인부담금총액.UseReadOnly = false;
          this._xit3정산_의료급여백대백본인부담금총액.Value = 0;
          this._xit3정산_보훈본인일부부담금.CancelButton = null;
@@ -342,7 +339,7 @@ namespace BrivoLor
          this._xit3정산_보훈본인일부부담금.StyleController = this._lccInformation;
          this._xit3정산_보훈본인일부부담금.TabIndex = 82;
          this._xit3정산_보훈본인일부부담금.UseEnterFocus = true;
-         this._xit3정산_보훈본인일부부담금.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_보훈본인일부부담금.UseMaskType = 1;
          this._xit3정산_보훈본인일부부담금.UseReadOnly = false;
          this._xit3정산_보훈본인일부부담금.Value = 0;
          this._xit3정산_백대백미만총액.CancelButton = null;
@@ -368,7 +365,7 @@ namespace BrivoLor
          this._xit3정산_백대백미만총액.StyleController = this._lccInformation;
          this._xit3정산_백대백미만총액.TabIndex = 83;
          this._xit3정산_백대백미만총액.UseEnterFocus = true;
-         this._xit3정산_백대백미만총액.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_백대백미만총액.UseMaskType = 1;
          this._xit3정산_백대백미만총액.UseReadOnly = false;
          this._xit3정산_백대백미만총액.Value = 0;
          this._xit3정산_백대백미만본인일부부담금.CancelButton = null;
@@ -394,7 +391,7 @@ namespace BrivoLor
          this._xit3정산_백대백미만본인일부부담금.StyleController = this._lccInformation;
          this._xit3정산_백대백미만본인일부부담금.TabIndex = 84;
          this._xit3정산_백대백미만본인일부부담금.UseEnterFocus = true;
-         this._xit3정산_백대백미만본인일부부담금.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_백대백미만본인일부부담금.UseMaskType = 1;
          this._xit3정산_백대백미만본인일부부담금.UseReadOnly = false;
          this._xit3정산_백대백미만본인일부부담금.Value = 0;
          this._xit3정산_백대백미만청구액.CancelButton = null;
@@ -420,7 +417,7 @@ namespace BrivoLor
          this._xit3정산_백대백미만청구액.StyleController = this._lccInformation;
          this._xit3정산_백대백미만청구액.TabIndex = 85;
          this._xit3정산_백대백미만청구액.UseEnterFocus = true;
-         this._xit3정산_백대백미만청구액.UseMaskType = YS.UseMaskType.None;
+         this._xit3정산_백대백미만청구액.UseMaskType = 1;
          this._xit3정산_백대백미만청구액.UseReadOnly = false;
          this._xit3정산_백대백미만청구액.Value = 0;
          this._xit3정산_백대백미만보훈청구액.CancelButton = null;

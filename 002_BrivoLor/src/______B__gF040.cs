@@ -1,12 +1,9 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using YS.Core.yXpress;
 
 namespace BrivoLor
 {

@@ -2,19 +2,11 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using YS.DATA;
-using YS.Control;
-using YS.Control.Pub;
-using YS.Control.ProgressNoti;
 
-using DevExpress.Export;
 #endregion USING
 
 

@@ -10,7 +10,7 @@ namespace BrivoLor
             this._xit2정산_백분의백미만청구액합계.StyleController = this._lccInformation;
             this._xit2정산_백분의백미만청구액합계.TabIndex = 64;
             this._xit2정산_백분의백미만청구액합계.UseEnterFocus = true;
-            this._xit2정산_백분의백미만청구액합계.UseMaskType = global::YS.Core.WinForm.UI.XtraEditors.YSXtraTextEdit.eMaskType.Numeric;
+            this._xit2정산_백분의백미만청구액합계.UseMaskType = 1;
             this._xit2정산_백분의백미만청구액합계.UseReadOnly = false;
             this._xit2정산_백분의백미만청구액합계.Value = 0;
             // 
@@ -39,7 +39,7 @@ namespace BrivoLor
             this._xit2정산_백분의백미만보훈청구액합계.StyleController = this._lccInformation;
             this._xit2정산_백분의백미만보훈청구액합계.TabIndex = 65;
             this._xit2정산_백분의백미만보훈청구액합계.UseEnterFocus = true;
-            this._xit2정산_백분의백미만보훈청구액합계.UseMaskType = global::YS.Core.WinForm.UI.XtraEditors.YSXtraTextEdit.eMaskType.Numeric;
+            this._xit2정산_백분의백미만보훈청구액합계.UseMaskType = 1;
             this._xit2정산_백분의백미만보훈청구액합계.UseReadOnly = false;
             this._xit2정산_백분의백미만보훈청구액합계.Value = 0;
             // 
@@ -68,7 +68,7 @@ namespace BrivoLor
             this._xit2정산_수급권확인대상건수합계.StyleController = this._lccInformation;
             this._xit2정산_수급권확인대상건수합계.TabIndex = 66;
             this._xit2정산_수급권확인대상건수합계.UseEnterFocus = true;
-            this._xit2정산_수급권확인대상건수합계.UseMaskType = global::YS.Core.WinForm.UI.XtraEditors.YSXtraTextEdit.eMaskType.Numeric;
+            this._xit2정산_수급권확인대상건수합계.UseMaskType = 1;
             this._xit2정산_수급권확인대상건수합계.UseReadOnly = false;
             this._xit2정산_수급권확인대상건수합계.Value = 0;
             // 
@@ -97,7 +97,7 @@ namespace BrivoLor
             this._xit2정산_건수합계.StyleController = this._lccInformation;
             this._xit2정산_건수합계.TabIndex = 67;
             this._xit2정산_건수합계.UseEnterFocus = true;
-            this._xit2정산_건수합계.UseMaskType = global::YS.Core.WinForm.UI.XtraEditors.YSXtraTextEdit.eMaskType.Numeric;
+            this._xit2정산_건수합계.UseMaskType = 1;
             this._xit2정산_건수합계.UseReadOnly = false;
             this._xit2정산_건수합계.Value = 0;
             // 
@@ -126,7 +126,7 @@ namespace BrivoLor
             this._xit2정산심사결과인정금액합계.StyleController = this._lccInformation;
             this._xit2정산심사결과인정금액합계.TabIndex = 68;
             this._xit2정산심사결과인정금액합계.UseEnterFocus = true;
-            this._xit2정산심사결과인정금액합계.UseMaskType = global::YS.Core.WinForm.UI.XtraEditors.YSXtraTextEdit.eMaskType.Numeric;
+            this._xit2정산심사결과인정금액합계.UseMaskType = 1;
             this._xit2정산심사결과인정금액합계.UseReadOnly = false;
             this._xit2정산심사결과인정금액합계.Value = 0;
             // 
@@ -155,7 +155,7 @@ namespace BrivoLor
             this._xit2정산심사결과인정건수합계.StyleController = this._lccInformation;
             this._xit2정산심사결과인정건수합계.TabIndex = 70;
             this._xit2정산심사결과인정건수합계.UseEnterFocus = true;
-            this._xit2정산심사결과인정건수합계.UseMaskType = global::YS.Core.WinForm.UI.XtraEditors.YSXtraTextEdit.eMaskType.Numeric;
+            this._xit2정산심사결과인정건수합계.UseMaskType = 1;
             this._xit2정산심사결과인정건수합계.UseReadOnly = false;
             this._xit2정산심사결과인정건수합계.Value = 0;
             // 

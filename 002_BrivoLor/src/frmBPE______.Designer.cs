@@ -10,7 +10,7 @@ namespace BrivoLor {
             this._xit3정산_이일투약횟수.StyleController = this._lccInformation;
             this._xit3정산_이일투약횟수.TabIndex = 100;
             this._xit3정산_이일투약횟수.UseEnterFocus = true;
-            this._xit3정산_이일투약횟수.UseMaskType = BPNi.Core.TextEditU.EditMaskType.Numeric;
+            this._xit3정산_이일투약횟수.UseMaskType = 1;
             this._xit3정산_이일투약횟수.UseReadOnly = false;
             this._xit3정산_이일투약횟수.Value = 0;
             // 
@@ -39,7 +39,7 @@ namespace BrivoLor {
             this._xit3정산_삼일이상투약횟수.StyleController = this._lccInformation;
             this._xit3정산_삼일이상투약횟수.TabIndex = 101;
             this._xit3정산_삼일이상투약횟수.UseEnterFocus = true;
-            this._xit3정산_삼일이상투약횟수.UseMaskType = BPNi.Core.TextEditU.EditMaskType.Numeric;
+            this._xit3정산_삼일이상투약횟수.UseMaskType = 1;
             this._xit3정산_삼일이상투약횟수.UseReadOnly = false;
             this._xit3정산_삼일이상투약횟수.Value = 0;
             // 
@@ -68,7 +68,7 @@ namespace BrivoLor {
             this._xit3정산_내원일수.StyleController = this._lccInformation;
             this._xit3정산_내원일수.TabIndex = 102;
             this._xit3정산_내원일수.UseEnterFocus = true;
-            this._xit3정산_내원일수.UseMaskType = BPNi.Core.TextEditU.EditMaskType.Numeric;
+            this._xit3정산_내원일수.UseMaskType = 1;
             this._xit3정산_내원일수.UseReadOnly = false;
             this._xit3정산_내원일수.Value = 0;
             // 
@@ -97,7 +97,7 @@ namespace BrivoLor {
             this._xit3정산_요양급여일수.StyleController = this._lccInformation;
             this._xit3정산_요양급여일수.TabIndex = 103;
             this._xit3정산_요양급여일수.UseEnterFocus = true;
-            this._xit3정산_요양급여일수.UseMaskType = BPNi.Core.TextEditU.EditMaskType.Numeric;
+            this._xit3정산_요양급여일수.UseMaskType = 1;
             this._xit3정산_요양급여일수.UseReadOnly = false;
             this._xit3정산_요양급여일수.Value = 0;
             // 
@@ -126,7 +126,7 @@ namespace BrivoLor {
             this._xit3정산_처방횟수.StyleController = this._lccInformation;
             this._xit3정산_처방횟수.TabIndex = 104;
             this._xit3정산_처방횟수.UseEnterFocus = true;
-            this._xit3정산_처방횟수.UseMaskType = BPNi.Core.TextEditU.EditMaskType.Numeric;
+            this._xit3정산_처방횟수.UseMaskType = 1;
             this._xit3정산_처방횟수.UseReadOnly = false;
             this._xit3정산_처방횟수.Value = 0;
             // 
@@ -344,7 +344,7 @@ namespace BrivoLor {
             this._xit4줄번호.StyleController = this._lccInformation;
             this._xit4줄번호.TabIndex = 8;
             this._xit4줄번호.UseEnterFocus = true;
-            this._xit4줄번호.UseMaskType = BPNi.Core.TextEditU.EditMaskType.Numeric;
+            this._xit4줄번호.UseMaskType = 1;
             this._xit4줄번호.UseReadOnly = false;
             this._xit4줄번호.Value = 0;
             // 
@@ -459,7 +459,7 @@ namespace BrivoLor {
             this._xdb4이전_단가.StyleController = this._lccInformation;
             this._xdb4이전_단가.TabIndex = 13;
             this._xdb4이전_단가.UseEnterFocus = true;
-            this._xdb4이전_단가.UseMaskType = BPNi.Core.TextEditU.EditMaskType.Numeric;
+            this._xdb4이전_단가.UseMaskType = 1;
             this._xdb4이전_단가.UseReadOnly = false;
             this._xdb4이전_단가.Value = 0D;
             // 

@@ -1,7 +1,6 @@
 namespace BrivoLor
 {
     using System.Windows.Forms;
-    using YS.Core.WinForm.Service;
     using YS.Core.WinForm.UI.DevExpress18;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraLayout;

@@ -1,13 +1,10 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraGrid.Columns;
 using System.Drawing;
 using System.Windows.Forms;
 using YS.Core.WinForm.UI;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using YS.Core.Utility;
 using System.Data.SqlClient;
 using BrivoLor;
 using YS.Core;
@@ -32,7 +29,7 @@ namespace BrivoLor
             this._xit2정산_백대백미만본인추가부담금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_백대백미만본인추가부담금합계).TabIndex = 46;
             this._xit2정산_백대백미만본인추가부담금합계.UseEnterFocus = true;
-            this._xit2정산_백대백미만본인추가부담금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_백대백미만본인추가부담금합계.UseMaskType = 1;
             this._xit2정산_백대백미만본인추가부담금합계.UseReadOnly = false;
             this._xit2정산_백대백미만본인추가부담금합계.Value = new decimal(new int[] {
             0,
@@ -63,7 +60,7 @@ namespace BrivoLor
             this._xit2정산_상계추가부담금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_상계추가부담금합계).TabIndex = 47;
             this._xit2정산_상계추가부담금합계.UseEnterFocus = true;
-            this._xit2정산_상계추가부담금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_상계추가부담금합계.UseMaskType = 1;
             this._xit2정산_상계추가부담금합계.UseReadOnly = false;
             this._xit2정산_상계추가부담금합계.Value = new decimal(new int[] {
             0,
@@ -94,7 +91,7 @@ namespace BrivoLor
             this._xit2정산_의료급여비용총액1합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_의료급여비용총액1합계).TabIndex = 48;
             this._xit2정산_의료급여비용총액1합계.UseEnterFocus = true;
-            this._xit2정산_의료급여비용총액1합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_의료급여비용총액1합계.UseMaskType = 1;
             this._xit2정산_의료급여비용총액1합계.UseReadOnly = false;
             this._xit2정산_의료급여비용총액1합계.Value = new decimal(new int[] {
             0,
@@ -125,7 +122,7 @@ namespace BrivoLor
             this._xit2정산_본인일부부담금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_본인일부부담금합계).TabIndex = 49;
             this._xit2정산_본인일부부담금합계.UseEnterFocus = true;
-            this._xit2정산_본인일부부담금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_본인일부부담금합계.UseMaskType = 1;
             this._xit2정산_본인일부부담금합계.UseReadOnly = false;
             this._xit2정산_본인일부부담금합계.Value = new decimal(new int[] {
             0,
@@ -156,7 +153,7 @@ namespace BrivoLor
             this._xit2정산_대불금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_대불금합계).TabIndex = 50;
             this._xit2정산_대불금합계.UseEnterFocus = true;
-            this._xit2정산_대불금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_대불금합계.UseMaskType = 1;
             this._xit2정산_대불금합계.UseReadOnly = false;
             this._xit2정산_대불금합계.Value = new decimal(new int[] {
             0,
@@ -187,7 +184,7 @@ namespace BrivoLor
             this._xit2정산_장애인의료비합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_장애인의료비합계).TabIndex = 51;
             this._xit2정산_장애인의료비합계.UseEnterFocus = true;
-            this._xit2정산_장애인의료비합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_장애인의료비합계.UseMaskType = 1;
             this._xit2정산_장애인의료비합계.UseReadOnly = false;
             this._xit2정산_장애인의료비합계.Value = new decimal(new int[] {
             0,
@@ -218,7 +215,7 @@ namespace BrivoLor
             this._xit2정산_보장기관부담금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_보장기관부담금합계).TabIndex = 52;
             this._xit2정산_보장기관부담금합계.UseEnterFocus = true;
-            this._xit2정산_보장기관부담금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_보장기관부담금합계.UseMaskType = 1;
             this._xit2정산_보장기관부담금합계.UseReadOnly = false;
             this._xit2정산_보장기관부담금합계.Value = new decimal(new int[] {
             0,
@@ -249,7 +246,7 @@ namespace BrivoLor
             this._xit2정산_보훈부담금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_보훈부담금합계).TabIndex = 53;
             this._xit2정산_보훈부담금합계.UseEnterFocus = true;
-            this._xit2정산_보훈부담금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_보훈부담금합계.UseMaskType = 1;
             this._xit2정산_보훈부담금합계.UseReadOnly = false;
             this._xit2정산_보훈부담금합계.Value = new decimal(new int[] {
             0,
@@ -280,7 +277,7 @@ namespace BrivoLor
             this._xit2정산_정산심사결정액합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_정산심사결정액합계).TabIndex = 54;
             this._xit2정산_정산심사결정액합계.UseEnterFocus = true;
-            this._xit2정산_정산심사결정액합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_정산심사결정액합계.UseMaskType = 1;
             this._xit2정산_정산심사결정액합계.UseReadOnly = false;
             this._xit2정산_정산심사결정액합계.Value = new decimal(new int[] {
             0,
@@ -311,7 +308,7 @@ namespace BrivoLor
             this._xit2정산_의료급여비용총액2합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_의료급여비용총액2합계).TabIndex = 55;
             this._xit2정산_의료급여비용총액2합계.UseEnterFocus = true;
-            this._xit2정산_의료급여비용총액2합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_의료급여비용총액2합계.UseMaskType = 1;
             this._xit2정산_의료급여비용총액2합계.UseReadOnly = false;
             this._xit2정산_의료급여비용총액2합계.Value = new decimal(new int[] {
             0,
@@ -342,7 +339,7 @@ namespace BrivoLor
             this._xit2정산_위탁검사직접지급금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_위탁검사직접지급금합계).TabIndex = 56;
             this._xit2정산_위탁검사직접지급금합계.UseEnterFocus = true;
-            this._xit2정산_위탁검사직접지급금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_위탁검사직접지급금합계.UseMaskType = 1;
             this._xit2정산_위탁검사직접지급금합계.UseReadOnly = false;
             this._xit2정산_위탁검사직접지급금합계.Value = new decimal(new int[] {
             0,
@@ -373,7 +370,7 @@ namespace BrivoLor
             this._xit2정산_정산심사결정차액합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_정산심사결정차액합계).TabIndex = 57;
             this._xit2정산_정산심사결정차액합계.UseEnterFocus = true;
-            this._xit2정산_정산심사결정차액합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_정산심사결정차액합계.UseMaskType = 1;
             this._xit2정산_정산심사결정차액합계.UseReadOnly = false;
             this._xit2정산_정산심사결정차액합계.Value = new decimal(new int[] {
             0,
@@ -404,7 +401,7 @@ namespace BrivoLor
             this._xit2정산_의료급여백대백본인부담금총액합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_의료급여백대백본인부담금총액합계).TabIndex = 60;
             this._xit2정산_의료급여백대백본인부담금총액합계.UseEnterFocus = true;
-            this._xit2정산_의료급여백대백본인부담금총액합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_의료급여백대백본인부담금총액합계.UseMaskType = 1;
             this._xit2정산_의료급여백대백본인부담금총액합계.UseReadOnly = false;
             this._xit2정산_의료급여백대백본인부담금총액합계.Value = new decimal(new int[] {
             0,
@@ -435,7 +432,7 @@ namespace BrivoLor
             this._xit2정산_보훈본인일부부담금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_보훈본인일부부담금합계).TabIndex = 61;
             this._xit2정산_보훈본인일부부담금합계.UseEnterFocus = true;
-            this._xit2정산_보훈본인일부부담금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_보훈본인일부부담금합계.UseMaskType = 1;
             this._xit2정산_보훈본인일부부담금합계.UseReadOnly = false;
             this._xit2정산_보훈본인일부부담금합계.Value = new decimal(new int[] {
             0,
@@ -466,7 +463,7 @@ namespace BrivoLor
             this._xit2정산_백분의백미만총액합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_백분의백미만총액합계).TabIndex = 62;
             this._xit2정산_백분의백미만총액합계.UseEnterFocus = true;
-            this._xit2정산_백분의백미만총액합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_백분의백미만총액합계.UseMaskType = 1;
             this._xit2정산_백분의백미만총액합계.UseReadOnly = false;
             this._xit2정산_백분의백미만총액합계.Value = new decimal(new int[] {
             0,
@@ -497,7 +494,7 @@ namespace BrivoLor
             this._xit2정산_백분의백미만본인일부부담금합계.StyleController = this._lccInformation;
             ((System.Windows.Forms.Control)this._xit2정산_백분의백미만본인일부부담금합계).TabIndex = 63;
             this._xit2정산_백분의백미만본인일부부담금합계.UseEnterFocus = true;
-            this._xit2정산_백분의백미만본인일부부담금합계.UseMaskType = YS.Core.WinForm.UI.Custom_MaskBox.MaskType.Numeric;
+            this._xit2정산_백분의백미만본인일부부담금합계.UseMaskType = 1;
             this._xit2정산_백분의백미만본인일부부담금합계.UseReadOnly = false;
             this._xit2정산_백분의백미만본인일부부담금합계.Value = new decimal(new int[] {
             0,

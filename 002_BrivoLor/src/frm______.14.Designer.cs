@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 

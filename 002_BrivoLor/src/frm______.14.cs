@@ -28,7 +28,7 @@ namespace BrivoLor
 			_xdb6이전_일회투약변경인정량.StyleController = _lccInformation;
 			_xdb6이전_일회투약변경인정량.TabIndex = 12;
 			_xdb6이전_일회투약변경인정량.UseEnterFocus = true;
-			_xdb6이전_일회투약변경인정량.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xdb6이전_일회투약변경인정량.UseMaskType = 1;
 			_xdb6이전_일회투약변경인정량.UseReadOnly = false;
 			_xdb6이전_일회투약변경인정량.Value = 0.0;
 			_xdb6이전_일투변경인정횟수.CancelButton = null;
@@ -56,7 +56,7 @@ namespace BrivoLor
 			_xdb6이전_일투변경인정횟수.StyleController = _lccInformation;
 			_xdb6이전_일투변경인정횟수.TabIndex = 13;
 			_xdb6이전_일투변경인정횟수.UseEnterFocus = true;
-			_xdb6이전_일투변경인정횟수.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xdb6이전_일투변경인정횟수.UseMaskType = 1;
 			_xdb6이전_일투변경인정횟수.UseReadOnly = false;
 			_xdb6이전_일투변경인정횟수.Value = 0.0;
 			_xit6이전_총투변경인정횟수.CancelButton = null;
@@ -82,7 +82,7 @@ namespace BrivoLor
 			_xit6이전_총투변경인정횟수.StyleController = _lccInformation;
 			_xit6이전_총투변경인정횟수.TabIndex = 14;
 			_xit6이전_총투변경인정횟수.UseEnterFocus = true;
-			_xit6이전_총투변경인정횟수.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xit6이전_총투변경인정횟수.UseMaskType = 1;
 			_xit6이전_총투변경인정횟수.UseReadOnly = false;
 			_xit6이전_총투변경인정횟수.Value = 0;
 			_xit6이전_본인부담률변경인정금액.CancelButton = null;
@@ -108,7 +108,7 @@ namespace BrivoLor
 			_xit6이전_본인부담률변경인정금액.StyleController = _lccInformation;
 			_xit6이전_본인부담률변경인정금액.TabIndex = 15;
 			_xit6이전_본인부담률변경인정금액.UseEnterFocus = true;
-			_xit6이전_본인부담률변경인정금액.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xit6이전_본인부담률변경인정금액.UseMaskType = 1;
 			_xit6이전_본인부담률변경인정금액.UseReadOnly = false;
 			_xit6이전_본인부담률변경인정금액.Value = 0;
 			_xtt6정산_본인부담률변경사유.CancelButton = null;
@@ -190,7 +190,7 @@ namespace BrivoLor
 			_xdb6정산_단가.StyleController = _lccInformation;
 			_xdb6정산_단가.TabIndex = 19;
 			_xdb6정산_단가.UseEnterFocus = true;
-			_xdb6정산_단가.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xdb6정산_단가.UseMaskType = 1;
 			_xdb6정산_단가.UseReadOnly = false;
 			_xdb6정산_단가.Value = 0.0;
 			_xdb6정산_일회투약변경인정량.CancelButton = null;
@@ -218,7 +218,7 @@ namespace BrivoLor
 			_xdb6정산_일회투약변경인정량.StyleController = _lccInformation;
 			_xdb6정산_일회투약변경인정량.TabIndex = 20;
 			_xdb6정산_일회투약변경인정량.UseEnterFocus = true;
-			_xdb6정산_일회투약변경인정량.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xdb6정산_일회투약변경인정량.UseMaskType = 1;
 			_xdb6정산_일회투약변경인정량.UseReadOnly = false;
 			_xdb6정산_일회투약변경인정량.Value = 0.0;
 			_xdb6정산_일투변경인정횟수.CancelButton = null;
@@ -246,7 +246,7 @@ namespace BrivoLor
 			_xdb6정산_일투변경인정횟수.StyleController = _lccInformation;
 			_xdb6정산_일투변경인정횟수.TabIndex = 21;
 			_xdb6정산_일투변경인정횟수.UseEnterFocus = true;
-			_xdb6정산_일투변경인정횟수.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xdb6정산_일투변경인정횟수.UseMaskType = 1;
 			_xdb6정산_일투변경인정횟수.UseReadOnly = false;
 			_xdb6정산_일투변경인정횟수.Value = 0.0;
 			_xit6정산_총투변경인정횟수.CancelButton = null;
@@ -272,7 +272,7 @@ namespace BrivoLor
 			_xit6정산_총투변경인정횟수.StyleController = _lccInformation;
 			_xit6정산_총투변경인정횟수.TabIndex = 22;
 			_xit6정산_총투변경인정횟수.UseEnterFocus = true;
-			_xit6정산_총투변경인정횟수.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xit6정산_총투변경인정횟수.UseMaskType = 1;
 			_xit6정산_총투변경인정횟수.UseReadOnly = false;
 			_xit6정산_총투변경인정횟수.Value = 0;
 			_xit6정산_본인부담률변경인정금액.CancelButton = null;
@@ -298,7 +298,7 @@ namespace BrivoLor
 			_xit6정산_본인부담률변경인정금액.StyleController = _lccInformation;
 			_xit6정산_본인부담률변경인정금액.TabIndex = 23;
 			_xit6정산_본인부담률변경인정금액.UseEnterFocus = true;
-			_xit6정산_본인부담률변경인정금액.UseMaskType = YS.Framework.RemoteDac.UseMaskType.Percent;
+			_xit6정산_본인부담률변경인정금액.UseMaskType = 1;
 			_xit6정산_본인부담률변경인정금액.UseReadOnly = false;
 			_xit6정산_본인부담률변경인정금액.Value = 0;
 			_xtt6비고.CancelButton = null;

@@ -3,10 +3,7 @@ namespace BrivoLor
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
-    using DevExpress.LookAndFeel;
     using DevExpress.Utils;
-    using DevExpress.Utils.Drawing;
-    using DevExpress.Utils.Win;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
     using YS.Core.WinForm.UI.DevExpress18.BaseControl;

@@ -1,14 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using YSDC.YSLayoutControl.WinForms.Buttons;
-using YSFLEX2;
-using YSLib;
-using YSLib.YSInterface;
 
 namespace BrivoLor
 {

@@ -1,29 +1,14 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using YS.Core;
 using YS.Core.WinForm;
-using YS.Core.WinForm.Actives;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraSplashScreen;
-using YS.Client.UI.Logic;
-using YS.Core.Util;
-using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using System.Security.Principal;
-using YS.Core.WinForm.Buttons;
-using YS.Core.WinForm.Args;
-using YS.Core.WinForm.Layouts;
 
 namespace BrivoLor
 {

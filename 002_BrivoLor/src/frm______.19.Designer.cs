@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using YS.Core.WinForm.UI.DevExpress18;
-using Hi.BPEdi.CommonItemFile;
 using YS.Core;
 
 using DevExpress.Utils;
@@ -23,7 +22,7 @@ namespace BrivoLor
             this._xit2이전_의료급여비용총액2합계.StyleController = this._lccInformation;
             this._xit2이전_의료급여비용총액2합계.TabIndex = 28;
             this._xit2이전_의료급여비용총액2합계.UseEnterFocus = true;
-            this._xit2이전_의료급여비용총액2합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_의료급여비용총액2합계.UseMaskType = 1;
             this._xit2이전_의료급여비용총액2합계.UseReadOnly = false;
             this._xit2이전_의료급여비용총액2합계.Value = 0;
             // 
@@ -52,7 +51,7 @@ namespace BrivoLor
             this._xit2이전_위탁검사직접지급금합계.StyleController = this._lccInformation;
             this._xit2이전_위탁검사직접지급금합계.TabIndex = 29;
             this._xit2이전_위탁검사직접지급금합계.UseEnterFocus = true;
-            this._xit2이전_위탁검사직접지급금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_위탁검사직접지급금합계.UseMaskType = 1;
             this._xit2이전_위탁검사직접지급금합계.UseReadOnly = false;
             this._xit2이전_위탁검사직접지급금합계.Value = 0;
             // 
@@ -81,7 +80,7 @@ namespace BrivoLor
             this._xit2이전_의료급여백대백본인부담금총액합계.StyleController = this._lccInformation;
             this._xit2이전_의료급여백대백본인부담금총액합계.TabIndex = 32;
             this._xit2이전_의료급여백대백본인부담금총액합계.UseEnterFocus = true;
-            this._xit2이전_의료급여백대백본인부담금총액합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_의료급여백대백본인부담금총액합계.UseMaskType = 1;
             this._xit2이전_의료급여백대백본인부담금총액합계.UseReadOnly = false;
             this._xit2이전_의료급여백대백본인부담금총액합계.Value = 0;
             // 
@@ -110,7 +109,7 @@ namespace BrivoLor
             this._xit2이전_보훈본인일부부담금합계.StyleController = this._lccInformation;
             this._xit2이전_보훈본인일부부담금합계.TabIndex = 33;
             this._xit2이전_보훈본인일부부담금합계.UseEnterFocus = true;
-            this._xit2이전_보훈본인일부부담금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_보훈본인일부부담금합계.UseMaskType = 1;
             this._xit2이전_보훈본인일부부담금합계.UseReadOnly = false;
             this._xit2이전_보훈본인일부부담금합계.Value = 0;
             // 
@@ -139,7 +138,7 @@ namespace BrivoLor
             this._xit2이전_백분의백미만총액합계.StyleController = this._lccInformation;
             this._xit2이전_백분의백미만총액합계.TabIndex = 34;
             this._xit2이전_백분의백미만총액합계.UseEnterFocus = true;
-            this._xit2이전_백분의백미만총액합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_백분의백미만총액합계.UseMaskType = 1;
             this._xit2이전_백분의백미만총액합계.UseReadOnly = false;
             this._xit2이전_백분의백미만총액합계.Value = 0;
             // 
@@ -168,7 +167,7 @@ namespace BrivoLor
             this._xit2이전_백분의백미만본인일부부담금합계.StyleController = this._lccInformation;
             this._xit2이전_백분의백미만본인일부부담금합계.TabIndex = 35;
             this._xit2이전_백분의백미만본인일부부담금합계.UseEnterFocus = true;
-            this._xit2이전_백분의백미만본인일부부담금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_백분의백미만본인일부부담금합계.UseMaskType = 1;
             this._xit2이전_백분의백미만본인일부부담금합계.UseReadOnly = false;
             this._xit2이전_백분의백미만본인일부부담금합계.Value = 0;
             // 
@@ -197,7 +196,7 @@ namespace BrivoLor
             this._xit2이전_백분의백미만청구액합계.StyleController = this._lccInformation;
             this._xit2이전_백분의백미만청구액합계.TabIndex = 36;
             this._xit2이전_백분의백미만청구액합계.UseEnterFocus = true;
-            this._xit2이전_백분의백미만청구액합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_백분의백미만청구액합계.UseMaskType = 1;
             this._xit2이전_백분의백미만청구액합계.UseReadOnly = false;
             this._xit2이전_백분의백미만청구액합계.Value = 0;
             // 
@@ -226,7 +225,7 @@ namespace BrivoLor
             this._xit2이전_백분의백보훈청구액합계.StyleController = this._lccInformation;
             this._xit2이전_백분의백보훈청구액합계.TabIndex = 37;
             this._xit2이전_백분의백보훈청구액합계.UseEnterFocus = true;
-            this._xit2이전_백분의백보훈청구액합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_백분의백보훈청구액합계.UseMaskType = 1;
             this._xit2이전_백분의백보훈청구액합계.UseReadOnly = false;
             this._xit2이전_백분의백보훈청구액합계.Value = 0;
             // 
@@ -255,7 +254,7 @@ namespace BrivoLor
             this._xit2이전_수급권확인대상건수합계.StyleController = this._lccInformation;
             this._xit2이전_수급권확인대상건수합계.TabIndex = 38;
             this._xit2이전_수급권확인대상건수합계.UseEnterFocus = true;
-            this._xit2이전_수급권확인대상건수합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_수급권확인대상건수합계.UseMaskType = 1;
             this._xit2이전_수급권확인대상건수합계.UseReadOnly = false;
             this._xit2이전_수급권확인대상건수합계.Value = 0;
             // 
@@ -284,7 +283,7 @@ namespace BrivoLor
             this._xit2이전_건수합계.StyleController = this._lccInformation;
             this._xit2이전_건수합계.TabIndex = 39;
             this._xit2이전_건수합계.UseEnterFocus = true;
-            this._xit2이전_건수합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2이전_건수합계.UseMaskType = 1;
             this._xit2이전_건수합계.UseReadOnly = false;
             this._xit2이전_건수합계.Value = 0;
             // 
@@ -313,7 +312,7 @@ namespace BrivoLor
             this._xit2정산_본인부담환급금합계.StyleController = this._lccInformation;
             this._xit2정산_본인부담환급금합계.TabIndex = 40;
             this._xit2정산_본인부담환급금합계.UseEnterFocus = true;
-            this._xit2정산_본인부담환급금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2정산_본인부담환급금합계.UseMaskType = 1;
             this._xit2정산_본인부담환급금합계.UseReadOnly = false;
             this._xit2정산_본인부담환급금합계.Value = 0;
             // 
@@ -342,7 +341,7 @@ namespace BrivoLor
             this._xit2정산_보훈본인부담환급금합계.StyleController = this._lccInformation;
             this._xit2정산_보훈본인부담환급금합계.TabIndex = 41;
             this._xit2정산_보훈본인부담환급금합계.UseEnterFocus = true;
-            this._xit2정산_보훈본인부담환급금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2정산_보훈본인부담환급금합계.UseMaskType = 1;
             this._xit2정산_보훈본인부담환급금합계.UseReadOnly = false;
             this._xit2정산_보훈본인부담환급금합계.Value = 0;
             // 
@@ -371,7 +370,7 @@ namespace BrivoLor
             this._xit2정산_백대백미만본인부담환급금합계.StyleController = this._lccInformation;
             this._xit2정산_백대백미만본인부담환급금합계.TabIndex = 42;
             this._xit2정산_백대백미만본인부담환급금합계.UseEnterFocus = true;
-            this._xit2정산_백대백미만본인부담환급금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2정산_백대백미만본인부담환급금합계.UseMaskType = 1;
             this._xit2정산_백대백미만본인부담환급금합계.UseReadOnly = false;
             this._xit2정산_백대백미만본인부담환급금합계.Value = 0;
             // 
@@ -400,7 +399,7 @@ namespace BrivoLor
             this._xit2정산_상계환급금합계.StyleController = this._lccInformation;
             this._xit2정산_상계환급금합계.TabIndex = 43;
             this._xit2정산_상계환급금합계.UseEnterFocus = true;
-            this._xit2정산_상계환급금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2정산_상계환급금합계.UseMaskType = 1;
             this._xit2정산_상계환급금합계.UseReadOnly = false;
             this._xit2정산_상계환급금합계.Value = 0;
             // 
@@ -429,7 +428,7 @@ namespace BrivoLor
             this._xit2정산_본인추가부담금합계.StyleController = this._lccInformation;
             this._xit2정산_본인추가부담금합계.TabIndex = 44;
             this._xit2정산_본인추가부담금합계.UseEnterFocus = true;
-            this._xit2정산_본인추가부담금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2정산_본인추가부담금합계.UseMaskType = 1;
             this._xit2정산_본인추가부담금합계.UseReadOnly = false;
             this._xit2정산_본인추가부담금합계.Value = 0;
             // 
@@ -458,7 +457,7 @@ namespace BrivoLor
             this._xit2정산_보훈본인추가부담금합계.StyleController = this._lccInformation;
             this._xit2정산_보훈본인추가부담금합계.TabIndex = 45;
             this._xit2정산_보훈본인추가부담금합계.UseEnterFocus = true;
-            this._xit2정산_보훈본인추가부담금합계.UseMaskType = YS.Core.WinForm.UI.DevExpress18.YS_TextEdit.eUseMask.TwoMask;
+            this._xit2정산_보훈본인추가부담금합계.UseMaskType = 1;
             this._xit2정산_보훈본인추가부담금합계.UseReadOnly = false;
             this._xit2정산_보훈본인추가부담금합계.Value = 0;
             // 

@@ -2,9 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using YS.Core.WinForm.UI.DevExpress18;
+using DevExpress.XtraGrid.Views.Grid;
+using TordaZa.Core;
+using YS.Core.WinForm.UI.DevExpress17;
 using System.IO;
 
 namespace BrivoLor
@@ -559,6 +560,26 @@ namespace BrivoLor
                 _xit4공란_정산_약제상한차액조정금액.Value = entity.공란_정산_약제상한차액조정금액;
                 _xtt4정산_비고.Text = entity.정산_비고;
             }
+        }
+
+        /// <summary>
+        /// Prepares the grid views the way the sibling screens do; their columns come from the SAM
+        /// tables bound to them.
+        /// </summary>
+        private void InitializeList()
+        {
+            foreach (GridView pGridView in new GridView[] { gridView1, gridView10, gridView2, gridView20, gridView23, gridView25, gridView3, gridView30, gridView34, gridView36, gridView4, gridView40, gridView5, gridView50, gridView6, gridView60 })
+            {
+                DevExpressManager.SetGridView(pGridView, string.Empty, true, false, false, GridMultiSelectMode.RowSelect, false, false, false);
+            }
+        }
+
+        /// <summary>
+        /// Shows the notice as laid out on screen in the print preview.
+        /// </summary>
+        private void _sbc인쇄_Click(object sender, EventArgs e)
+        {
+            _lccInformation.ShowPrintPreview();
         }
     }
 }

@@ -153,7 +153,7 @@ namespace BrivoLor
 			this._xit3이전_조정소계I.StyleController = this._lccInformation;
 			this._xit3이전_조정소계I.TabIndex = 21;
 			this._xit3이전_조정소계I.UseEnterFocus = true;
-			this._xit3이전_조정소계I.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_조정소계I.UseMaskType = 1;
 			this._xit3이전_조정소계I.UseReadOnly = false;
 			this._xit3이전_조정소계I.Value = 0M;
 			this._xit3이전_조정소계II.CancelButton = null;
@@ -179,7 +179,7 @@ namespace BrivoLor
 			this._xit3이전_조정소계II.StyleController = this._lccInformation;
 			this._xit3이전_조정소계II.TabIndex = 22;
 			this._xit3이전_조정소계II.UseEnterFocus = true;
-			this._xit3이전_조정소계II.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_조정소계II.UseMaskType = 1;
 			this._xit3이전_조정소계II.UseReadOnly = false;
 			this._xit3이전_조정소계II.Value = 0M;
 			this._xit3이전_본인부담환급금.CancelButton = null;
@@ -205,7 +205,7 @@ namespace BrivoLor
 			this._xit3이전_본인부담환급금.StyleController = this._lccInformation;
 			this._xit3이전_본인부담환급금.TabIndex = 23;
 			this._xit3이전_본인부담환급금.UseEnterFocus = true;
-			this._xit3이전_본인부담환급금.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_본인부담환급금.UseMaskType = 1;
 			this._xit3이전_본인부담환급금.UseReadOnly = false;
 			this._xit3이전_본인부담환급금.Value = 0M;
 			this._xit3이전_보훈본인부담환급금.CancelButton = null;
@@ -231,7 +231,7 @@ namespace BrivoLor
 			this._xit3이전_보훈본인부담환급금.StyleController = this._lccInformation;
 			this._xit3이전_보훈본인부담환급금.TabIndex = 24;
 			this._xit3이전_보훈본인부담환급금.UseEnterFocus = true;
-			this._xit3이전_보훈본인부담환급금.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_보훈본인부담환급금.UseMaskType = 1;
 			this._xit3이전_보훈본인부담환급금.UseReadOnly = false;
 			this._xit3이전_보훈본인부담환급금.Value = 0M;
 			this._xit3이전_백대백미만본인부담환급금.CancelButton = null;
@@ -257,7 +257,7 @@ namespace BrivoLor
 			this._xit3이전_백대백미만본인부담환급금.StyleController = this._lccInformation;
 			this._xit3이전_백대백미만본인부담환급금.TabIndex = 25;
 			this._xit3이전_백대백미만본인부담환급금.UseEnterFocus = true;
-			this._xit3이전_백대백미만본인부담환급금.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_백대백미만본인부담환급금.UseMaskType = 1;
 			this._xit3이전_백대백미만본인부담환급금.UseReadOnly = false;
 			this._xit3이전_백대백미만본인부담환급금.Value = 0M;
 			this._xit3이전_상계환급금.CancelButton = null;
@@ -283,7 +283,7 @@ namespace BrivoLor
 			this._xit3이전_상계환급금.StyleController = this._lccInformation;
 			this._xit3이전_상계환급금.TabIndex = 26;
 			this._xit3이전_상계환급금.UseEnterFocus = true;
-			this._xit3이전_상계환급금.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_상계환급금.UseMaskType = 1;
 			this._xit3이전_상계환급금.UseReadOnly = false;
 			this._xit3이전_상계환급금.Value = 0M;
 			this._xit3이전_본인추가부담금.CancelButton = null;
@@ -309,7 +309,7 @@ namespace BrivoLor
 			this._xit3이전_본인추가부담금.StyleController = this._lccInformation;
 			this._xit3이전_본인추가부담금.TabIndex = 27;
 			this._xit3이전_본인추가부담금.UseEnterFocus = true;
-			this._xit3이전_본인추가부담금.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_본인추가부담금.UseMaskType = 1;
 			this._xit3이전_본인추가부담금.UseReadOnly = false;
 			this._xit3이전_본인추가부담금.Value = 0M;
 			this._xit3이전_보훈본인추가부담금.CancelButton = null;
@@ -335,7 +335,7 @@ namespace BrivoLor
 			this._xit3이전_보훈본인추가부담금.StyleController = this._lccInformation;
 			this._xit3이전_보훈본인추가부담금.TabIndex = 28;
 			this._xit3이전_보훈본인추가부담금.UseEnterFocus = true;
-			this._xit3이전_보훈본인추가부담금.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_보훈본인추가부담금.UseMaskType = 1;
 			this._xit3이전_보훈본인추가부담금.UseReadOnly = false;
 			this._xit3이전_보훈본인추가부담금.Value = 0M;
 			this._xit3이전_백대백미만본인추가부담금.CancelButton = null;
@@ -361,7 +361,7 @@ namespace BrivoLor
 			this._xit3이전_백대백미만본인추가부담금.StyleController = this._lccInformation;
 			this._xit3이전_백대백미만본인추가부담금.TabIndex = 29;
 			this._xit3이전_백대백미만본인추가부담금.UseEnterFocus = true;
-			this._xit3이전_백대백미만본인추가부담금.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_백대백미만본인추가부담금.UseMaskType = 1;
 			this._xit3이전_백대백미만본인추가부담금.UseReadOnly = false;
 			this._xit3이전_백대백미만본인추가부담금.Value = 0M;
 			this._xit3이전_상계추가부담금.CancelButton = null;
@@ -387,7 +387,7 @@ namespace BrivoLor
 			this._xit3이전_상계추가부담금.StyleController = this._lccInformation;
 			this._xit3이전_상계추가부담금.TabIndex = 30;
 			this._xit3이전_상계추가부담금.UseEnterFocus = true;
-			this._xit3이전_상계추가부담금.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_상계추가부담금.UseMaskType = 1;
 			this._xit3이전_상계추가부담금.UseReadOnly = false;
 			this._xit3이전_상계추가부담금.Value = 0M;
 			this._xit3이전_특수장비총액.CancelButton = null;
@@ -413,7 +413,7 @@ namespace BrivoLor
 			this._xit3이전_특수장비총액.StyleController = this._lccInformation;
 			this._xit3이전_특수장비총액.TabIndex = 31;
 			this._xit3이전_특수장비총액.UseEnterFocus = true;
-			this._xit3이전_특수장비총액.UseMaskType = UseMaskType.Numeric;
+			this._xit3이전_특수장비총액.UseMaskType = 1;
 			this._xit3이전_특수장비총액.UseReadOnly = false;
 			this._xit3이전_특수장비총액.Value = 0M;
 			this._xit3이전_보훈등백대백본인부담총액.CancelButton = null;

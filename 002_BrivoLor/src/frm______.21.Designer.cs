@@ -1,14 +1,7 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Printing;
-using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraLayout;
 
 namespace BrivoLor

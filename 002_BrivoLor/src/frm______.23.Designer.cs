@@ -2,9 +2,7 @@ using System.Drawing;
 
 
 using System.Windows.Forms;
-using DevExpress.Data;
 using DevExpress.Utils;
-using YS.Core.Control;
 
 namespace BrivoLor
 {
@@ -21,7 +19,7 @@ namespace BrivoLor
             _xit3정산_백대백미만보훈청구액.StyleController = _lccInformation;
             _xit3정산_백대백미만보훈청구액.TabIndex = 86;
             _xit3정산_백대백미만보훈청구액.UseEnterFocus = true;
-            _xit3정산_백대백미만보훈청구액.UseMaskType = YS.Core.Control.UseMaskType.NumericMask;
+            _xit3정산_백대백미만보훈청구액.UseMaskType = 1;
             _xit3정산_백대백미만보훈청구액.UseReadOnly = false;
             _xit3정산_백대백미만보훈청구액.Value = ((short)(0));
             // 
@@ -50,7 +48,7 @@ namespace BrivoLor
             _xit3정산_내원일수.StyleController = _lccInformation;
             _xit3정산_내원일수.TabIndex = 87;
             _xit3정산_내원일수.UseEnterFocus = true;
-            _xit3정산_내원일수.UseMaskType = YS.Core.Control.UseMaskType.NumericMask;
+            _xit3정산_내원일수.UseMaskType = 1;
             _xit3정산_내원일수.UseReadOnly = false;
             _xit3정산_내원일수.Value = ((short)(0));
             // 
@@ -79,7 +77,7 @@ namespace BrivoLor
             _xit3정산_의료급여일수.StyleController = _lccInformation;
             _xit3정산_의료급여일수.TabIndex = 88;
             _xit3정산_의료급여일수.UseEnterFocus = true;
-            _xit3정산_의료급여일수.UseMaskType = YS.Core.Control.UseMaskType.NumericMask;
+            _xit3정산_의료급여일수.UseMaskType = 1;
             _xit3정산_의료급여일수.UseReadOnly = false;
             _xit3정산_의료급여일수.Value = ((short)(0));
             // 
@@ -108,7 +106,7 @@ namespace BrivoLor
             _xit3정산_처방횟수.StyleController = _lccInformation;
             _xit3정산_처방횟수.TabIndex = 89;
             _xit3정산_처방횟수.UseEnterFocus = true;
-            _xit3정산_처방횟수.UseMaskType = YS.Core.Control.UseMaskType.NumericMask;
+            _xit3정산_처방횟수.UseMaskType = 1;
             _xit3정산_처방횟수.UseReadOnly = false;
             _xit3정산_처방횟수.Value = ((short)(0));
             // 
@@ -137,7 +135,7 @@ namespace BrivoLor
             _xit3정산_직접조제횟수.StyleController = _lccInformation;
             _xit3정산_직접조제횟수.TabIndex = 90;
             _xit3정산_직접조제횟수.UseEnterFocus = true;
-            _xit3정산_직접조제횟수.UseMaskType = YS.Core.Control.UseMaskType.NumericMask;
+            _xit3정산_직접조제횟수.UseMaskType = 1;
             _xit3정산_직접조제횟수.UseReadOnly = false;
             _xit3정산_직접조제횟수.Value = ((short)(0));
             // 
@@ -355,7 +353,7 @@ namespace BrivoLor
             _xit4줄번호.StyleController = _lccInformation;
             _xit4줄번호.TabIndex = 8;
             _xit4줄번호.UseEnterFocus = true;
-            _xit4줄번호.UseMaskType = YS.Core.Control.UseMaskType.IntegerMask;
+            _xit4줄번호.UseMaskType = 2;
             _xit4줄번호.UseReadOnly = false;
             _xit4줄번호.Value = ((short)(0));
             // 
@@ -470,7 +468,7 @@ namespace BrivoLor
             _xdb4이전_단가.StyleController = _lccInformation;
             _xdb4이전_단가.TabIndex = 13;
             _xdb4이전_단가.UseEnterFocus = true;
-            _xdb4이전_단가.UseMaskType = YS.Core.Control.UseMaskType.NumericMask;
+            _xdb4이전_단가.UseMaskType = 1;
             _xdb4이전_단가.UseReadOnly = false;
             _xdb4이전_단가.Value = ((double)(0));
             // 

@@ -1,7 +1,5 @@
 namespace BrivoLor {
     using System.Windows.Forms;
-    using DevExpress.Utils.Win;
-    using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
     using YS.Core.WinForm.UI.DevExpress18.BaseControl;

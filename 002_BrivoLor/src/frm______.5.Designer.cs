@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 namespace BrivoLor
 {
     partial class frm보험정산내역 : DevExpress.XtraEditors.XtraForm
@@ -195,7 +194,7 @@ namespace BrivoLor
             this._xit3이전_조정소계I.StyleController = this._lccInformation;
             this._xit3이전_조정소계I.TabIndex = 19;
             this._xit3이전_조정소계I.UseEnterFocus = true;
-            this._xit3이전_조정소계I.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_조정소계I.UseMaskType = 1;
             this._xit3이전_조정소계I.UseReadOnly = false;
             this._xit3이전_조정소계I.Value = 0;
             // 
@@ -224,7 +223,7 @@ namespace BrivoLor
             this._xit3이전_조정소계II.StyleController = this._lccInformation;
             this._xit3이전_조정소계II.TabIndex = 20;
             this._xit3이전_조정소계II.UseEnterFocus = true;
-            this._xit3이전_조정소계II.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_조정소계II.UseMaskType = 1;
             this._xit3이전_조정소계II.UseReadOnly = false;
             this._xit3이전_조정소계II.Value = 0;
             // 
@@ -253,7 +252,7 @@ namespace BrivoLor
             this._xit3이전_본인부담환급금.StyleController = this._lccInformation;
             this._xit3이전_본인부담환급금.TabIndex = 21;
             this._xit3이전_본인부담환급금.UseEnterFocus = true;
-            this._xit3이전_본인부담환급금.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_본인부담환급금.UseMaskType = 1;
             this._xit3이전_본인부담환급금.UseReadOnly = false;
             this._xit3이전_본인부담환급금.Value = 0;
             // 
@@ -282,7 +281,7 @@ namespace BrivoLor
             this._xit3이전_보훈본인부담환급금.StyleController = this._lccInformation;
             this._xit3이전_보훈본인부담환급금.TabIndex = 22;
             this._xit3이전_보훈본인부담환급금.UseEnterFocus = true;
-            this._xit3이전_보훈본인부담환급금.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_보훈본인부담환급금.UseMaskType = 1;
             this._xit3이전_보훈본인부담환급금.UseReadOnly = false;
             this._xit3이전_보훈본인부담환급금.Value = 0;
             // 
@@ -311,7 +310,7 @@ namespace BrivoLor
             this._xit3이전_백대백미만본인부담환급금.StyleController = this._lccInformation;
             this._xit3이전_백대백미만본인부담환급금.TabIndex = 23;
             this._xit3이전_백대백미만본인부담환급금.UseEnterFocus = true;
-            this._xit3이전_백대백미만본인부담환급금.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_백대백미만본인부담환급금.UseMaskType = 1;
             this._xit3이전_백대백미만본인부담환급금.UseReadOnly = false;
             this._xit3이전_백대백미만본인부담환급금.Value = 0;
             // 
@@ -340,7 +339,7 @@ namespace BrivoLor
             this._xit3이전_상계환급금.StyleController = this._lccInformation;
             this._xit3이전_상계환급금.TabIndex = 24;
             this._xit3이전_상계환급금.UseEnterFocus = true;
-            this._xit3이전_상계환급금.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_상계환급금.UseMaskType = 1;
             this._xit3이전_상계환급금.UseReadOnly = false;
             this._xit3이전_상계환급금.Value = 0;
             // 
@@ -369,7 +368,7 @@ namespace BrivoLor
             this._xit3이전_본인추가부담금.StyleController = this._lccInformation;
             this._xit3이전_본인추가부담금.TabIndex = 25;
             this._xit3이전_본인추가부담금.UseEnterFocus = true;
-            this._xit3이전_본인추가부담금.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_본인추가부담금.UseMaskType = 1;
             this._xit3이전_본인추가부담금.UseReadOnly = false;
             this._xit3이전_본인추가부담금.Value = 0;
             // 
@@ -398,7 +397,7 @@ namespace BrivoLor
             this._xit3이전_보훈본인추가부담금.StyleController = this._lccInformation;
             this._xit3이전_보훈본인추가부담금.TabIndex = 26;
             this._xit3이전_보훈본인추가부담금.UseEnterFocus = true;
-            this._xit3이전_보훈본인추가부담금.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_보훈본인추가부담금.UseMaskType = 1;
             this._xit3이전_보훈본인추가부담금.UseReadOnly = false;
             this._xit3이전_보훈본인추가부담금.Value = 0;
             // 
@@ -427,7 +426,7 @@ namespace BrivoLor
             this._xit3이전_백대백미만본인추가부담금.StyleController = this._lccInformation;
             this._xit3이전_백대백미만본인추가부담금.TabIndex = 27;
             this._xit3이전_백대백미만본인추가부담금.UseEnterFocus = true;
-            this._xit3이전_백대백미만본인추가부담금.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_백대백미만본인추가부담금.UseMaskType = 1;
             this._xit3이전_백대백미만본인추가부담금.UseReadOnly = false;
             this._xit3이전_백대백미만본인추가부담금.Value = 0;
             // 
@@ -456,7 +455,7 @@ namespace BrivoLor
             this._xit3이전_상계추가부담금.StyleController = this._lccInformation;
             this._xit3이전_상계추가부담금.TabIndex = 28;
             this._xit3이전_상계추가부담금.UseEnterFocus = true;
-            this._xit3이전_상계추가부담금.UseMaskType = CyraNo.Core.BasicWinFormApi._EditMask.Num0;
+            this._xit3이전_상계추가부담금.UseMaskType = 1;
             this._xit3이전_상계추가부담금.UseReadOnly = false;
             this._xit3이전_상계추가부담금.Value = 0;
             // 

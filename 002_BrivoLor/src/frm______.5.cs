@@ -3,19 +3,11 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using BrivoLor;
 
-using YS.Core.Common;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Blending;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.Data;
 using DevExpress.Utils;
 
-using BPEdi.POPUP;
 
 namespace BrivoLor
 {

@@ -2,15 +2,9 @@ using System.Drawing;
 using System.IO.Compression;
 using System.Windows.Forms;
 
-using API.글로벌;
-using API;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
-using BPClassLibrary;
 
 namespace BrivoLor
 {

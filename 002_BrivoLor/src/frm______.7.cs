@@ -1,10 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraPrinting;
 using YS.Core.WinForm;
-using YS.Core.WinForm.UI.DevExpress;
 
 namespace BrivoLor
 {

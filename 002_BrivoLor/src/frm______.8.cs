@@ -1,22 +1,10 @@
 using System.Windows.Forms;
-using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraPrinting;
-using YS.Controls;
 using BrivoLor;
-using BPEdi.Controls;
 
 namespace BrivoLor
 {
@@ -47,7 +35,7 @@ namespace BrivoLor
             _xit3정산_본인부담상한액초과금.StyleController = _lccInformation;
             _xit3정산_본인부담상한액초과금.TabIndex = 82;
             _xit3정산_본인부담상한액초과금.UseEnterFocus = true;
-            _xit3정산_본인부담상한액초과금.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_본인부담상한액초과금.UseMaskType = 1;
             _xit3정산_본인부담상한액초과금.UseReadOnly = false;
             _xit3정산_본인부담상한액초과금.Value = 0;
             // 
@@ -76,7 +64,7 @@ namespace BrivoLor
             _xit3정산_본인부담상한액차액.StyleController = _lccInformation;
             _xit3정산_본인부담상한액차액.TabIndex = 83;
             _xit3정산_본인부담상한액차액.UseEnterFocus = true;
-            _xit3정산_본인부담상한액차액.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_본인부담상한액차액.UseMaskType = 1;
             _xit3정산_본인부담상한액차액.UseReadOnly = false;
             _xit3정산_본인부담상한액차액.Value = 0;
             // 
@@ -105,7 +93,7 @@ namespace BrivoLor
             _xit3정산_보험자부담금.StyleController = _lccInformation;
             _xit3정산_보험자부담금.TabIndex = 84;
             _xit3정산_보험자부담금.UseEnterFocus = true;
-            _xit3정산_보험자부담금.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_보험자부담금.UseMaskType = 1;
             _xit3정산_보험자부담금.UseReadOnly = false;
             _xit3정산_보험자부담금.Value = 0;
             // 
@@ -134,7 +122,7 @@ namespace BrivoLor
             _xit3정산_요양급여비용총액2.StyleController = _lccInformation;
             _xit3정산_요양급여비용총액2.TabIndex = 85;
             _xit3정산_요양급여비용총액2.UseEnterFocus = true;
-            _xit3정산_요양급여비용총액2.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_요양급여비용총액2.UseMaskType = 1;
             _xit3정산_요양급여비용총액2.UseReadOnly = false;
             _xit3정산_요양급여비용총액2.Value = 0;
             // 
@@ -163,7 +151,7 @@ namespace BrivoLor
             _xit3정산_보훈부담금.StyleController = _lccInformation;
             _xit3정산_보훈부담금.TabIndex = 86;
             _xit3정산_보훈부담금.UseEnterFocus = true;
-            _xit3정산_보훈부담금.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_보훈부담금.UseMaskType = 1;
             _xit3정산_보훈부담금.UseReadOnly = false;
             _xit3정산_보훈부담금.Value = 0;
             // 
@@ -192,7 +180,7 @@ namespace BrivoLor
             _xit3정산_정산심사결정액.StyleController = _lccInformation;
             _xit3정산_정산심사결정액.TabIndex = 87;
             _xit3정산_정산심사결정액.UseEnterFocus = true;
-            _xit3정산_정산심사결정액.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_정산심사결정액.UseMaskType = 1;
             _xit3정산_정산심사결정액.UseReadOnly = false;
             _xit3정산_정산심사결정액.Value = 0;
             // 
@@ -221,7 +209,7 @@ namespace BrivoLor
             _xit3정산_위탁검사직접지급금.StyleController = _lccInformation;
             _xit3정산_위탁검사직접지급금.TabIndex = 88;
             _xit3정산_위탁검사직접지급금.UseEnterFocus = true;
-            _xit3정산_위탁검사직접지급금.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_위탁검사직접지급금.UseMaskType = 1;
             _xit3정산_위탁검사직접지급금.UseReadOnly = false;
             _xit3정산_위탁검사직접지급금.Value = 0;
             // 
@@ -250,7 +238,7 @@ namespace BrivoLor
             _xit3정산_정산심사결정차액.StyleController = _lccInformation;
             _xit3정산_정산심사결정차액.TabIndex = 89;
             _xit3정산_정산심사결정차액.UseEnterFocus = true;
-            _xit3정산_정산심사결정차액.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_정산심사결정차액.UseMaskType = 1;
             _xit3정산_정산심사결정차액.UseReadOnly = false;
             _xit3정산_정산심사결정차액.Value = 0;
             // 
@@ -279,7 +267,7 @@ namespace BrivoLor
             _xit3정산_건강보험백대백본인부담금총액.StyleController = _lccInformation;
             _xit3정산_건강보험백대백본인부담금총액.TabIndex = 92;
             _xit3정산_건강보험백대백본인부담금총액.UseEnterFocus = true;
-            _xit3정산_건강보험백대백본인부담금총액.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_건강보험백대백본인부담금총액.UseMaskType = 1;
             _xit3정산_건강보험백대백본인부담금총액.UseReadOnly = false;
             _xit3정산_건강보험백대백본인부담금총액.Value = 0;
             // 
@@ -308,7 +296,7 @@ namespace BrivoLor
             _xit3정산_보훈본인일부부담금.StyleController = _lccInformation;
             _xit3정산_보훈본인일부부담금.TabIndex = 93;
             _xit3정산_보훈본인일부부담금.UseEnterFocus = true;
-            _xit3정산_보훈본인일부부담금.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_보훈본인일부부담금.UseMaskType = 1;
             _xit3정산_보훈본인일부부담금.UseReadOnly = false;
             _xit3정산_보훈본인일부부담금.Value = 0;
             // 
@@ -337,7 +325,7 @@ namespace BrivoLor
             _xit3정산_백대백미만총액.StyleController = _lccInformation;
             _xit3정산_백대백미만총액.TabIndex = 94;
             _xit3정산_백대백미만총액.UseEnterFocus = true;
-            _xit3정산_백대백미만총액.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_백대백미만총액.UseMaskType = 1;
             _xit3정산_백대백미만총액.UseReadOnly = false;
             _xit3정산_백대백미만총액.Value = 0;
             // 
@@ -366,7 +354,7 @@ namespace BrivoLor
             _xit3정산_백대백미만본인일부부담금.StyleController = _lccInformation;
             _xit3정산_백대백미만본인일부부담금.TabIndex = 95;
             _xit3정산_백대백미만본인일부부담금.UseEnterFocus = true;
-            _xit3정산_백대백미만본인일부부담금.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_백대백미만본인일부부담금.UseMaskType = 1;
             _xit3정산_백대백미만본인일부부담금.UseReadOnly = false;
             _xit3정산_백대백미만본인일부부담금.Value = 0;
             // 
@@ -395,7 +383,7 @@ namespace BrivoLor
             _xit3정산_백대백미만청구액.StyleController = _lccInformation;
             _xit3정산_백대백미만청구액.TabIndex = 96;
             _xit3정산_백대백미만청구액.UseEnterFocus = true;
-            _xit3정산_백대백미만청구액.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_백대백미만청구액.UseMaskType = 1;
             _xit3정산_백대백미만청구액.UseReadOnly = false;
             _xit3정산_백대백미만청구액.Value = 0;
             // 
@@ -424,7 +412,7 @@ namespace BrivoLor
             _xit3정산_백대백미만보훈청구액.StyleController = _lccInformation;
             _xit3정산_백대백미만보훈청구액.TabIndex = 97;
             _xit3정산_백대백미만보훈청구액.UseEnterFocus = true;
-            _xit3정산_백대백미만보훈청구액.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_백대백미만보훈청구액.UseMaskType = 1;
             _xit3정산_백대백미만보훈청구액.UseReadOnly = false;
             _xit3정산_백대백미만보훈청구액.Value = 0;
             // 
@@ -453,7 +441,7 @@ namespace BrivoLor
             _xit3정산_초진횟수.StyleController = _lccInformation;
             _xit3정산_초진횟수.TabIndex = 98;
             _xit3정산_초진횟수.UseEnterFocus = true;
-            _xit3정산_초진횟수.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_초진횟수.UseMaskType = 1;
             _xit3정산_초진횟수.UseReadOnly = false;
             _xit3정산_초진횟수.Value = 0;
             // 
@@ -482,7 +470,7 @@ namespace BrivoLor
             _xit3정산_일일투약횟수.StyleController = _lccInformation;
             _xit3정산_일일투약횟수.TabIndex = 99;
             _xit3정산_일일투약횟수.UseEnterFocus = true;
-            _xit3정산_일일투약횟수.UseMaskType = mySpin1.UMaskType.Numeric;
+            _xit3정산_일일투약횟수.UseMaskType = 1;
             _xit3정산_일일투약횟수.UseReadOnly = false;
             _xit3정산_일일투약횟수.Value = 0;
             // 

@@ -1,10 +1,11 @@
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using YS.Core.WinForm.UI.DevExpress18;
+using DevExpress.XtraGrid.Views.Grid;
+using TordaZa.Core;
+using YS.Core.WinForm.UI.DevExpress17;
 
 namespace BrivoLor
 {
@@ -543,6 +544,26 @@ namespace BrivoLor
                 _xtt5처리코드.Text = entity.처리코드;
                 _xtt5비고.Text = entity.비고;
             }
+        }
+
+        /// <summary>
+        /// Prepares the grid views the way the sibling screens do; their columns come from the SAM
+        /// tables bound to them.
+        /// </summary>
+        private void InitializeList()
+        {
+            foreach (GridView pGridView in new GridView[] { gridView1, gridView10, gridView2, gridView20, gridView23, gridView25, gridView3, gridView30, gridView34, gridView36, gridView4, gridView40, gridView5, gridView50, gridView6, gridView60 })
+            {
+                DevExpressManager.SetGridView(pGridView, string.Empty, true, false, false, GridMultiSelectMode.RowSelect, false, false, false);
+            }
+        }
+
+        /// <summary>
+        /// Shows the notice as laid out on screen in the print preview.
+        /// </summary>
+        private void _sbc인쇄_Click(object sender, EventArgs e)
+        {
+            _lccInformation.ShowPrintPreview();
         }
     }
 }

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars;
 using Microsoft.Win32;
-using DevExpress.XtraGrid.Columns;
 
 namespace BrivoLor
 {

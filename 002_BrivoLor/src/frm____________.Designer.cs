@@ -23,7 +23,7 @@ namespace BrivoLor
             this._xit2정산_본인부담환급금합계.StyleController = this._lccInformation;
             this._xit2정산_본인부담환급금합계.TabIndex = 40;
             this._xit2정산_본인부담환급금합계.UseEnterFocus = true;
-            this._xit2정산_본인부담환급금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_본인부담환급금합계.UseMaskType = 1;
             this._xit2정산_본인부담환급금합계.UseReadOnly = false;
             this._xit2정산_본인부담환급금합계.Value = ((short)(0));
 
@@ -50,7 +50,7 @@ namespace BrivoLor
             this._xit2정산_보훈본인부담환급금합계.StyleController = this._lccInformation;
             this._xit2정산_보훈본인부담환급금합계.TabIndex = 41;
             this._xit2정산_보훈본인부담환급금합계.UseEnterFocus = true;
-            this._xit2정산_보훈본인부담환급금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_보훈본인부담환급금합계.UseMaskType = 1;
             this._xit2정산_보훈본인부담환급금합계.UseReadOnly = false;
             this._xit2정산_보훈본인부담환급금합계.Value = ((short)(0));
 
@@ -77,7 +77,7 @@ namespace BrivoLor
             this._xit2정산_백대백미만본인부담환급금합계.StyleController = this._lccInformation;
             this._xit2정산_백대백미만본인부담환급금합계.TabIndex = 42;
             this._xit2정산_백대백미만본인부담환급금합계.UseEnterFocus = true;
-            this._xit2정산_백대백미만본인부담환급금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_백대백미만본인부담환급금합계.UseMaskType = 1;
             this._xit2정산_백대백미만본인부담환급금합계.UseReadOnly = false;
             this._xit2정산_백대백미만본인부담환급금합계.Value = ((short)(0));
 
@@ -104,7 +104,7 @@ namespace BrivoLor
             this._xit2정산_상계환급금합계.StyleController = this._lccInformation;
             this._xit2정산_상계환급금합계.TabIndex = 43;
             this._xit2정산_상계환급금합계.UseEnterFocus = true;
-            this._xit2정산_상계환급금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_상계환급금합계.UseMaskType = 1;
             this._xit2정산_상계환급금합계.UseReadOnly = false;
             this._xit2정산_상계환급금합계.Value = ((short)(0));
 
@@ -131,7 +131,7 @@ namespace BrivoLor
             this._xit2정산_본인추가부담금합계.StyleController = this._lccInformation;
             this._xit2정산_본인추가부담금합계.TabIndex = 44;
             this._xit2정산_본인추가부담금합계.UseEnterFocus = true;
-            this._xit2정산_본인추가부담금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_본인추가부담금합계.UseMaskType = 1;
             this._xit2정산_본인추가부담금합계.UseReadOnly = false;
             this._xit2정산_본인추가부담금합계.Value = ((short)(0));
 
@@ -158,7 +158,7 @@ namespace BrivoLor
             this._xit2정산_보훈본인추가부담금합계.StyleController = this._lccInformation;
             this._xit2정산_보훈본인추가부담금합계.TabIndex = 45;
             this._xit2정산_보훈본인추가부담금합계.UseEnterFocus = true;
-            this._xit2정산_보훈본인추가부담금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_보훈본인추가부담금합계.UseMaskType = 1;
             this._xit2정산_보훈본인추가부담금합계.UseReadOnly = false;
             this._xit2정산_보훈본인추가부담금합계.Value = ((short)(0));
 
@@ -185,7 +185,7 @@ namespace BrivoLor
             this._xit2정산_백대백미만본인추가부담금합계.StyleController = this._lccInformation;
             this._xit2정산_백대백미만본인추가부담금합계.TabIndex = 46;
             this._xit2정산_백대백미만본인추가부담금합계.UseEnterFocus = true;
-            this._xit2정산_백대백미만본인추가부담금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_백대백미만본인추가부담금합계.UseMaskType = 1;
             this._xit2정산_백대백미만본인추가부담금합계.UseReadOnly = false;
             this._xit2정산_백대백미만본인추가부담금합계.Value = ((short)(0));
 
@@ -212,7 +212,7 @@ namespace BrivoLor
             this._xit2정산_상계추가부담금합계.StyleController = this._lccInformation;
             this._xit2정산_상계추가부담금합계.TabIndex = 47;
             this._xit2정산_상계추가부담금합계.UseEnterFocus = true;
-            this._xit2정산_상계추가부담금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_상계추가부담금합계.UseMaskType = 1;
             this._xit2정산_상계추가부담금합계.UseReadOnly = false;
             this._xit2정산_상계추가부담금합계.Value = ((short)(0));
 
@@ -239,7 +239,7 @@ namespace BrivoLor
             this._xit2정산_요양급여비용총액1합계.StyleController = this._lccInformation;
             this._xit2정산_요양급여비용총액1합계.TabIndex = 48;
             this._xit2정산_요양급여비용총액1합계.UseEnterFocus = true;
-            this._xit2정산_요양급여비용총액1합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_요양급여비용총액1합계.UseMaskType = 1;
             this._xit2정산_요양급여비용총액1합계.UseReadOnly = false;
             this._xit2정산_요양급여비용총액1합계.Value = ((short)(0));
 
@@ -266,7 +266,7 @@ namespace BrivoLor
             this._xit2정산_본인부담금합계.StyleController = this._lccInformation;
             this._xit2정산_본인부담금합계.TabIndex = 49;
             this._xit2정산_본인부담금합계.UseEnterFocus = true;
-            this._xit2정산_본인부담금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_본인부담금합계.UseMaskType = 1;
             this._xit2정산_본인부담금합계.UseReadOnly = false;
             this._xit2정산_본인부담금합계.Value = ((short)(0));
 
@@ -293,7 +293,7 @@ namespace BrivoLor
             this._xit2정산_지원금합계.StyleController = this._lccInformation;
             this._xit2정산_지원금합계.TabIndex = 50;
             this._xit2정산_지원금합계.UseEnterFocus = true;
-            this._xit2정산_지원금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_지원금합계.UseMaskType = 1;
             this._xit2정산_지원금합계.UseReadOnly = false;
             this._xit2정산_지원금합계.Value = ((short)(0));
 
@@ -320,7 +320,7 @@ namespace BrivoLor
             this._xit2정산_장애인의료비합계.StyleController = this._lccInformation;
             this._xit2정산_장애인의료비합계.TabIndex = 51;
             this._xit2정산_장애인의료비합계.UseEnterFocus = true;
-            this._xit2정산_장애인의료비합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_장애인의료비합계.UseMaskType = 1;
             this._xit2정산_장애인의료비합계.UseReadOnly = false;
             this._xit2정산_장애인의료비합계.Value = ((short)(0));
 
@@ -347,7 +347,7 @@ namespace BrivoLor
             this._xit2정산_본인부담상한액초과금합계.StyleController = this._lccInformation;
             this._xit2정산_본인부담상한액초과금합계.TabIndex = 52;
             this._xit2정산_본인부담상한액초과금합계.UseEnterFocus = true;
-            this._xit2정산_본인부담상한액초과금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_본인부담상한액초과금합계.UseMaskType = 1;
             this._xit2정산_본인부담상한액초과금합계.UseReadOnly = false;
             this._xit2정산_본인부담상한액초과금합계.Value = ((short)(0));
 
@@ -374,7 +374,7 @@ namespace BrivoLor
             this._xit2정산_본인부담상한액초과금차액.StyleController = this._lccInformation;
             this._xit2정산_본인부담상한액초과금차액.TabIndex = 53;
             this._xit2정산_본인부담상한액초과금차액.UseEnterFocus = true;
-            this._xit2정산_본인부담상한액초과금차액.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_본인부담상한액초과금차액.UseMaskType = 1;
             this._xit2정산_본인부담상한액초과금차액.UseReadOnly = false;
             this._xit2정산_본인부담상한액초과금차액.Value = ((short)(0));
 
@@ -401,7 +401,7 @@ namespace BrivoLor
             this._xit2정산_보험자부담금합계.StyleController = this._lccInformation;
             this._xit2정산_보험자부담금합계.TabIndex = 54;
             this._xit2정산_보험자부담금합계.UseEnterFocus = true;
-            this._xit2정산_보험자부담금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_보험자부담금합계.UseMaskType = 1;
             this._xit2정산_보험자부담금합계.UseReadOnly = false;
             this._xit2정산_보험자부담금합계.Value = ((short)(0));
 
@@ -428,7 +428,7 @@ namespace BrivoLor
             this._xit2정산_보훈부담금합계.StyleController = this._lccInformation;
             this._xit2정산_보훈부담금합계.TabIndex = 55;
             this._xit2정산_보훈부담금합계.UseEnterFocus = true;
-            this._xit2정산_보훈부담금합계.UseMaskType = BrivoLor.UT_MaskType.Numeric;
+            this._xit2정산_보훈부담금합계.UseMaskType = 1;
             this._xit2정산_보훈부담금합계.UseReadOnly = false;
             this._xit2정산_보훈부담금합계.Value = ((short)(0));
 

@@ -14,6 +14,7 @@ namespace TordaZa.Core
         private static String _strWinState;
         private static int _iWinWidth;
         private static int _iWinHeight;
+        private static String _strEdiOutPath;
 
         public static String SecurityKey
         {
@@ -107,6 +108,24 @@ namespace TordaZa.Core
             {
                 _iWinHeight = value;
                 RegistryManager.SetKey("WindowHeight", value.ToString());
+            }
+        }
+
+        /// <summary>
+        /// The folder of the insurer's SAM files (F040.1, F050.1, ...); the file names are appended to
+        /// it as they are, so it ends with a separator. "" when missing.
+        /// </summary>
+        public static String EdiOutPath
+        {
+            get
+            {
+                _strEdiOutPath = RegistryManager.GetKeyValue("EdiOutPath");
+                return _strEdiOutPath;
+            }
+            set
+            {
+                _strEdiOutPath = value;
+                RegistryManager.SetKey("EdiOutPath", value);
             }
         }
     }

@@ -1,0 +1,176 @@
+// Stands in for DevExpress.XtraGrid (DevExpress WinForms): the grid control shows its data source's rows
+// in a DataGridView (columns from the DataTable), and its GridView keeps the focused row, which follows
+// the user's moves and raises FocusedRowChanged.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : Control, ISupportInitialize
+    {
+        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        private object _pDataSource;
+
+        /// <summary>
+        /// Each grid keeps its own current row, also where grids share a data source.
+        /// </summary>
+        public GridControl()
+        {
+            BindingContext = new BindingContext();
+            Controls.Add(Grid);
+            Grid.CurrentCellChanged += (s, e) =>
+            {
+                if (MainView is GridView && Grid.CurrentRow != null) ((GridView)MainView).FocusedRowHandle = Grid.CurrentRow.Index;
+            };
+        }
+
+        public BaseView MainView { get; set; }
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+
+        /// <summary>
+        /// Binding keeps the focused row where it is, within the rows now there, or focuses the first.
+        /// </summary>
+        public object DataSource
+        {
+            get { return _pDataSource; }
+            set
+            {
+                _pDataSource = value;
+                GridView pView = MainView as GridView;
+                if (pView != null)
+                {
+                    Grid.ReadOnly = !pView.OptionsBehavior.Editable;
+                    Grid.RowHeadersVisible = pView.OptionsView.ShowIndicator;
+                }
+                Grid.DataSource = value;
+                if (pView != null) pView.DataChanged();
+            }
+        }
+
+        internal IList Rows
+        {
+            get { return _pDataSource is IListSource ? ((IListSource)_pDataSource).GetList() : _pDataSource as IList; }
+        }
+
+        internal void ShowFocusedRow(int iRow)
+        {
+            if (iRow >= 0 && iRow < Grid.Rows.Count && Grid.Columns.Count > 0)
+                Grid.CurrentCell = Grid.Rows[iRow].Cells[0];
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+    }
+
+    public class BaseView : Component, ISupportInitialize
+    {
+        public GridControl GridControl { get; set; }
+        public string Name { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum GridMultiSelectMode { RowSelect }
+
+    public class GridView : BaseView
+    {
+        private int _iFocused = int.MinValue;
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
+
+        /// <summary>
+        /// The index of the focused row among the data source's rows; no row is int.MinValue.
+        /// </summary>
+        public int FocusedRowHandle
+        {
+            get { return _iFocused; }
+            set
+            {
+                if (value == _iFocused) return;
+                _iFocused = value;
+                GridControl.ShowFocusedRow(value);
+                if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs());
+            }
+        }
+
+        public DataRow GetFocusedDataRow()
+        {
+            IList pRows = GridControl.Rows;
+            DataRowView pRow = pRows != null && _iFocused >= 0 && _iFocused < pRows.Count ? pRows[_iFocused] as DataRowView : null;
+            return pRow == null ? null : pRow.Row;
+        }
+
+        public void BestFitColumns()
+        {
+            GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
+
+        internal void DataChanged()
+        {
+            int iCount = GridControl.Rows == null ? 0 : GridControl.Rows.Count;
+            FocusedRowHandle = iCount == 0 ? int.MinValue : Math.Max(0, Math.Min(_iFocused, iCount - 1));
+        }
+    }
+
+    public class GridOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+    }
+
+    public class GridOptionsView
+    {
+        public bool ShowIndicator { get; set; } = true;
+    }
+
+    public class GridOptionsSelection
+    {
+        public GridMultiSelectMode MultiSelectMode { get; set; }
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+    }
+
+    public class GridOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+    }
+
+    public class ColumnViewOptionsFind
+    {
+        public bool AlwaysVisible { get; set; }
+    }
+}
