@@ -5,7 +5,6 @@ using System.Drawing;
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress17;
 using YS.Core.WinForm.UI.DevExpress17.BaseControl;
-using YS.Core.WinForm.UI.DevExpress17.Grid;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -1,16 +1,24 @@
-// Stands in for DevExpress.Utils (DevExpress WinForms): the alignment enums and the appearance
-// object the editors keep.
+// Stands in for DevExpress.Utils and DevExpress.Data (DevExpress WinForms): the alignment and format
+// enums, the format and appearance objects the editors keep, the column value types.
 using System.Drawing;
 
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Default, Far }
+    public enum HorzAlignment { Default, Near, Center, Far }
 
     public enum VertAlignment { Default, Center }
 
     public enum Locations { Default, Top }
 
     public enum DefaultBoolean { Default, True }
+
+    public enum FormatType { None, Numeric, DateTime }
+
+    public class FormatInfo
+    {
+        public string FormatString { get; set; }
+        public FormatType FormatType { get; set; }
+    }
 
     public class AppearanceObject
     {
@@ -32,4 +40,9 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
     }
+}
+
+namespace DevExpress.Data
+{
+    public enum UnboundColumnType { Bound, String, Decimal, DateTime }
 }

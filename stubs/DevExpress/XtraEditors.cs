@@ -1,10 +1,13 @@
-// Stands in for DevExpress.XtraEditors (DevExpress WinForms): the form, the editors (a TextBox inside),
-// the button and the message box, on plain WinForms.
+// Stands in for DevExpress.XtraEditors (DevExpress WinForms): the form, the panel, the editors (a TextBox
+// inside), the date editor, the button and the message box, on plain WinForms.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
@@ -12,6 +15,17 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     /// <summary>
@@ -76,11 +90,16 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : BaseEdit
     {
-        public TextEdit() : base(new TextBox())
+        public TextEdit() : this(new RepositoryItemTextEdit())
         {
         }
 
-        public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
+        protected TextEdit(RepositoryItemTextEdit pProperties) : base(new TextBox())
+        {
+            Properties = pProperties;
+        }
+
+        public RepositoryItemTextEdit Properties { get; private set; }
 
         /// <summary>
         /// A numeric mask used as display format formats a number with the mask, e.g. "n0" 1234 as 1,234.
@@ -103,6 +122,43 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// A date editor: DateTime shows in Properties.DisplayFormat and is read back from the text,
+    /// which the user may type.
+    /// </summary>
+    public class DateEdit : TextEdit
+    {
+        public DateEdit() : base(new RepositoryItemDateEdit())
+        {
+        }
+
+        public new RepositoryItemDateEdit Properties
+        {
+            get { return (RepositoryItemDateEdit)base.Properties; }
+        }
+
+        public DateTime DateTime
+        {
+            get
+            {
+                DateTime dtValue;
+                return DateTime.TryParseExact(Text, Properties.DisplayFormat.FormatString, CultureInfo.InvariantCulture, DateTimeStyles.None, out dtValue) ? dtValue : DateTime.MinValue;
+            }
+            set { EditValue = value; }
+        }
+
+        public override string Text
+        {
+            get { return Inner.Text; }
+            set { base.Text = value; }
+        }
+
+        protected override string DisplayText()
+        {
+            return EditValue is DateTime ? ((DateTime)EditValue).ToString(Properties.DisplayFormat.FormatString, CultureInfo.InvariantCulture) : base.DisplayText();
+        }
+    }
+
     public class SimpleButton : BaseControl
     {
         public SimpleButton() : base(new Button())
@@ -122,15 +178,27 @@ namespace DevExpress.XtraEditors
     {
         public static DialogResult Show(string text, string caption)
         {
+            return Show(text, caption, MessageBoxButtons.OK);
+        }
+
+        /// <summary>
+        /// OK, or Yes and No; the answer is the button pressed.
+        /// </summary>
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons)
+        {
             using (XtraForm pForm = new XtraForm { Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterScreen })
             {
                 Size pText = TextRenderer.MeasureText(text, pForm.Font);
-                Button pOk = new Button { Text = "OK", DialogResult = DialogResult.OK, Size = new Size(75, 23) };
+                DialogResult[] pAnswers = buttons == MessageBoxButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No } : new[] { DialogResult.OK };
                 pForm.ClientSize = new Size(Math.Max(pText.Width + 24, 200), pText.Height + 59);
-                pOk.Location = new Point(pForm.ClientSize.Width - 87, pText.Height + 24);
                 pForm.Controls.Add(new Label { Text = text, Location = new Point(12, 12), Size = pText });
-                pForm.Controls.Add(pOk);
-                pForm.AcceptButton = pOk;
+                for (int i = 0; i < pAnswers.Length; i++)
+                {
+                    Button pButton = new Button { Text = pAnswers[i].ToString(), DialogResult = pAnswers[i], Size = new Size(75, 23) };
+                    pButton.Location = new Point(pForm.ClientSize.Width - 87 * (pAnswers.Length - i), pText.Height + 24);
+                    pForm.Controls.Add(pButton);
+                    if (i == 0) pForm.AcceptButton = pButton;
+                }
                 return pForm.ShowDialog();
             }
         }
@@ -159,6 +227,37 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         public MaskProperties Mask { get; } = new MaskProperties();
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemTextEdit
+    {
+        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+    }
+
+    public class RepositoryItemTimeEdit : RepositoryItem
+    {
+        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines { Ellipsis, Combo }
+
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Ellipsis)
+        {
+        }
+
+        public EditorButton(ButtonPredefines pKind)
+        {
+            Kind = pKind;
+        }
+
+        public ButtonPredefines Kind { get; set; }
     }
 }
 

@@ -1,12 +1,15 @@
 // Stands in for DevExpress.XtraGrid (DevExpress WinForms): the grid control shows its data source's rows
-// in a DataGridView (columns from the DataTable), and its GridView keeps the focused row, which follows
-// the user's moves and raises FocusedRowChanged.
+// in a DataGridView (columns from the view's GridColumns or, with none, from the DataTable), and its
+// GridView keeps the focused row, which follows the user's moves and raises FocusedRowChanged.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -47,6 +50,17 @@ namespace DevExpress.XtraGrid
                 {
                     Grid.ReadOnly = !pView.OptionsBehavior.Editable;
                     Grid.RowHeadersVisible = pView.OptionsView.ShowIndicator;
+                }
+                if (pView != null && pView.Columns.Count > 0 && Grid.Columns.Count == 0)
+                {
+                    Grid.AutoGenerateColumns = false;
+                    foreach (GridColumn pColumn in pView.VisibleColumns)
+                    {
+                        DataGridViewTextBoxColumn pGridColumn = new DataGridViewTextBoxColumn { DataPropertyName = pColumn.FieldName, HeaderText = pColumn.Caption, Width = pColumn.Width, ReadOnly = pColumn.OptionsColumn.ReadOnly };
+                        pGridColumn.DefaultCellStyle.Format = pColumn.DisplayFormat.FormatString;
+                        if (pColumn.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Far) pGridColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                        Grid.Columns.Add(pGridColumn);
+                    }
                 }
                 Grid.DataSource = value;
                 if (pView != null) pView.DataChanged();
@@ -128,6 +142,36 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        public GridColumnCollection Columns { get; } = new GridColumnCollection();
+
+        /// <summary>
+        /// The visible columns in their VisibleIndex order.
+        /// </summary>
+        public List<GridColumn> VisibleColumns
+        {
+            get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); }
+        }
+
+        /// <summary>
+        /// The rows of the data source, in the order shown.
+        /// </summary>
+        public int RowCount
+        {
+            get { return GridControl.Rows == null ? 0 : GridControl.Rows.Count; }
+        }
+
+        public object GetRowCellValue(int iRowHandle, GridColumn pColumn)
+        {
+            DataRowView pRow = GridControl.Rows[iRowHandle] as DataRowView;
+            return pRow == null ? null : pRow[pColumn.FieldName];
+        }
+
+        public void ClearSorting()
+        {
+            DataView pView = GridControl.Rows as DataView;
+            if (pView != null) pView.Sort = string.Empty;
+        }
+
         public DataRow GetFocusedDataRow()
         {
             IList pRows = GridControl.Rows;
@@ -172,5 +216,30 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class ColumnViewOptionsFind
     {
         public bool AlwaysVisible { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumn
+    {
+        public string Caption { get; set; }
+        public string FieldName { get; set; }
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+        public int Width { get; set; }
+        public int VisibleIndex { get; set; }
+        public bool Visible { get; set; } = true;
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+    }
+
+    public class OptionsColumn
+    {
+        public bool ReadOnly { get; set; }
+    }
+
+    public class GridColumnCollection : List<GridColumn>
+    {
     }
 }

@@ -53,6 +53,7 @@ namespace DevExpress.XtraLayout
         public BaseItemCollection Items { get; } = new BaseItemCollection();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
     }
 
     public class LayoutControlGroup : LayoutGroup
@@ -264,5 +265,21 @@ namespace DevExpress.XtraLayout.Utils
 {
     public class BaseItemCollection : List<BaseLayoutItem>
     {
+    }
+
+    public struct Padding
+    {
+        public Padding(int iLeft, int iRight, int iTop, int iBottom)
+        {
+            Left = iLeft;
+            Right = iRight;
+            Top = iTop;
+            Bottom = iBottom;
+        }
+
+        public int Left { get; }
+        public int Right { get; }
+        public int Top { get; }
+        public int Bottom { get; }
     }
 }

@@ -97,7 +97,7 @@ namespace TordaZa.Data.DataAS
 
 
         /// <summary>
-        /// Returns an empty entity for any non-null row; no column of the row is read.
+        /// Every column is kept as its text; DBNull gives an empty string.
         /// </summary>
         public override 처방전내보내기Entity GetEntity(DataRow pDataRow)
         {
@@ -108,7 +108,28 @@ namespace TordaZa.Data.DataAS
                     return null;
                 }
 
-                return new 처방전내보내기Entity();
+                return new 처방전내보내기Entity
+                {
+                    수진자명 = Convert.ToString(pDataRow["수진자명"]),
+                    주민번호앞자리 = Convert.ToString(pDataRow["주민번호앞자리"]),
+                    처방전발행번호 = Convert.ToString(pDataRow["처방전발행번호"]),
+                    처방전발행기관기호 = Convert.ToString(pDataRow["처방전발행기관기호"]),
+                    처방전발행기관명 = Convert.ToString(pDataRow["처방전발행기관명"]),
+                    조제일자 = Convert.ToString(pDataRow["조제일자"]),
+                    조제번호 = Convert.ToString(pDataRow["조제번호"]),
+                    조제시간 = Convert.ToString(pDataRow["조제시간"]),
+                    최초입력일자 = Convert.ToString(pDataRow["최초입력일자"]),
+                    최종입력일자 = Convert.ToString(pDataRow["최종입력일자"]),
+                    총진료비 = Convert.ToString(pDataRow["총진료비"]),
+                    요양급여총액 = Convert.ToString(pDataRow["요양급여총액"]),
+                    보험자부담금 = Convert.ToString(pDataRow["보험자부담금"]),
+                    급여본인부담금 = Convert.ToString(pDataRow["급여본인부담금"]),
+                    백분의백미만총액 = Convert.ToString(pDataRow["백분의백미만총액"]),
+                    백분의백미만본인일부부담금 = Convert.ToString(pDataRow["백분의백미만본인일부부담금"]),
+                    백분의백미만청구액 = Convert.ToString(pDataRow["백분의백미만청구액"]),
+                    비급여총액 = Convert.ToString(pDataRow["비급여총액"]),
+                    총환자부담금 = Convert.ToString(pDataRow["총환자부담금"]),
+                };
             }
             catch (ExceptionManager ex)
             {

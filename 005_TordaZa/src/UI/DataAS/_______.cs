@@ -1,6 +1,7 @@
 using TordaZa.Business.DataAS;
 
 using YS.Core.WinForm.UI.DevExpress17;
+using TalnoLio.UI;
 
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

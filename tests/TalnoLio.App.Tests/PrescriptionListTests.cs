@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using TordaZa.Core;
+using TordaZa.UI.DataAS;
+using Xunit;
+using YS.Core;
+using YS.Core.WinForm.UI.DevExpress17.BaseControl;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TalnoLio.App.Tests
+{
+    /// <summary>
+    /// The TalnoLio main window and its prescription-list screen as the user drives them, on the
+    /// database stand-in; run with a DISPLAY.
+    /// </summary>
+    public class PrescriptionListTests : IDisposable
+    {
+        public void Dispose()
+        {
+            foreach (Form pForm in Application.OpenForms.Cast<Form>().ToList()) pForm.Dispose();
+        }
+
+        static frm처방전내보내기 OpenScreen(frmMain pMain)
+        {
+            pMain.Show();
+            pMain.MainMenuStrip.Items[0].PerformClick();
+            Application.DoEvents();
+            return pMain.MdiChildren.OfType<frm처방전내보내기>().Single();
+        }
+
+        static T Find<T>(Control pForm, string strName) where T : Control
+        {
+            return (T)pForm.Controls.Find(strName, true).Single();
+        }
+
+        static GridView Grid(Control pForm)
+        {
+            return (GridView)Find<GridControl>(pForm, "_gccMasterList").MainView;
+        }
+
+        static void Search(Control pForm)
+        {
+            SimpleButton pSearch = Find<SimpleButton>(pForm, "_sbcSearch");
+            pSearch.PerformClick();
+            DateTime dtUntil = DateTime.Now.AddSeconds(20);
+            while (!pSearch.Enabled && DateTime.Now < dtUntil) Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Answers the next modal window: hands it to pAnswer once it is shown.
+        /// </summary>
+        static Timer Answer(Action<Form> pAnswer)
+        {
+            Timer pTimer = new Timer { Interval = 100 };
+            pTimer.Tick += (s, e) =>
+            {
+                Form pModal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (pModal == null) return;
+                pTimer.Stop();
+                pAnswer(pModal);
+            };
+            pTimer.Start();
+            return pTimer;
+        }
+
+        static void Dispensed(params string[] str전표일자)
+        {
+            using (DBManager db = new DBManager())
+            {
+                db.Execute(CommandType.Text, "DELETE FROM [거래전표]", null);
+                for (int i = 0; i < str전표일자.Length; i++)
+                {
+                    db.Execute(CommandType.Text, string.Format("INSERT INTO [거래전표] ([전표구분], [입출구분], [전표일자], [전표번호], [환자성명], [주민등록번호], [총약제비], [백대백미만총액], [비보약가], [비보조제료], [Up_Date]) " +
+                        "VALUES (1, 1, '{0}', {1}, '환자{1}', '8001011234567', 1000, 0, 0, 0, '2026-12-01 09:00:00')", str전표일자[i], i + 1), null);
+                }
+            }
+        }
+
+        [Fact]
+        public void MainWindowOpensTheScreenAsItsMdiChildAndKeepsItsSize()
+        {
+            ConfigManager.WindowState = "Normal";
+            ConfigManager.WindowWidth = 1100;
+            ConfigManager.WindowHeight = 800;
+            frmMain pMain = new frmMain();
+            Assert.Equal(new[] { 1100, 800 }, new[] { pMain.Width, pMain.Height });
+
+            frm처방전내보내기 pScreen = OpenScreen(pMain);
+            Assert.Same(pMain, pScreen.MdiParent);
+            Assert.Same(pMain, pScreen.MainForm);
+
+            pMain.Width = 1200;
+            pMain.Close();
+            Assert.Equal(1200, ConfigManager.WindowWidth);
+        }
+
+        [Fact]
+        public void SearchListsTheRangeNewestFirstUnderTheProgressOverlay()
+        {
+            Dispensed("20261130", "20261201", "20261215", "20261210");
+            frm처방전내보내기 pScreen = OpenScreen(new frmMain());
+            List<bool> pOverlay = new List<bool>();
+            XProgressBar pProgress = Find<XProgressBar>(pScreen, "_xpbProgressBar");
+            pProgress.VisibleChanged += (s, e) => pOverlay.Add(pProgress.Visible);
+            Find<XDate>(pScreen, "_dte시작일자").DateTime = new DateTime(2026, 12, 1);
+            Find<XDate>(pScreen, "_dte종료일자").DateTime = new DateTime(2026, 12, 10);
+
+            Search(pScreen);
+
+            GridView pGrid = Grid(pScreen);
+            Assert.Equal(new object[] { "20261210", "20261201" }, Enumerable.Range(0, pGrid.RowCount).Select(i => pGrid.GetRowCellValue(i, pGrid.Columns.Single(c => c.FieldName == "조제일자"))));
+            Assert.Equal(new[] { true, false }, pOverlay);
+        }
+
+        [Fact]
+        public void QuickRangeButtonsSetTheirDates()
+        {
+            frm처방전내보내기 pScreen = OpenScreen(new frmMain());
+            DateTime dtToday = DateTime.Today;
+            var pRanges = new Dictionary<string, DateTime[]>
+            {
+                { "_sbcDateD1", new[] { dtToday.AddDays(-1), dtToday.AddDays(-1) } },
+                { "_sbcDateD0", new[] { dtToday, dtToday } },
+                { "_sbcDateD7", new[] { dtToday.AddDays(-6), dtToday } },
+                { "_sbcDateM1", new[] { dtToday.AddMonths(-1), dtToday } },
+                { "_sbcDateM3", new[] { dtToday.AddMonths(-3), dtToday } },
+                { "_sbcDateM6", new[] { dtToday.AddMonths(-6), dtToday } },
+            };
+            foreach (var pRange in pRanges)
+            {
+                Find<SimpleButton>(pScreen, pRange.Key).PerformClick();
+                Assert.Equal(pRange.Value, new[] { Find<XDate>(pScreen, "_dte시작일자").DateTime, Find<XDate>(pScreen, "_dte종료일자").DateTime });
+            }
+        }
+
+        [Fact]
+        public void ExportWritesTheGridRowsToTheWorkbookTheUserNames()
+        {
+            Dispensed("20261205", "20261206");
+            frm처방전내보내기 pScreen = OpenScreen(new frmMain());
+            Find<XDate>(pScreen, "_dte시작일자").DateTime = new DateTime(2026, 12, 1);
+            Find<XDate>(pScreen, "_dte종료일자").DateTime = new DateTime(2026, 12, 31);
+            Search(pScreen);
+            string strFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strFolder);
+            string strCurrent = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = strFolder;
+
+            using (Answer(f => ((IButtonControl)f.AcceptButton).PerformClick()))
+            {
+                Find<SimpleButton>(pScreen, "_sbc엑셀내보내기").PerformClick();
+            }
+            Environment.CurrentDirectory = strCurrent;
+
+            using (XLWorkbook pWorkbook = new XLWorkbook(Path.Combine(strFolder, "처방전내보내기.xlsx")))
+            {
+                IXLWorksheet pSheet = pWorkbook.Worksheet(1);
+                Assert.Equal("수진자명", pSheet.Cell(1, 1).GetString());
+                Assert.Equal(new[] { "환자2", "환자1", "" }, new[] { 2, 3, 4 }.Select(r => pSheet.Cell(r, 1).GetString()));
+            }
+            Directory.Delete(strFolder, true);
+        }
+
+        [Fact]
+        public void ClosingIsRefusedWhileASearchRuns()
+        {
+            Dispensed("20261205");
+            frm처방전내보내기 pScreen = OpenScreen(new frmMain());
+            string strMessage = null;
+            using (Answer(f => { strMessage = f.Controls.OfType<Label>().Single().Text; f.Close(); }))
+            {
+                Find<SimpleButton>(pScreen, "_sbcSearch").PerformClick();
+                pScreen.Close();
+            }
+
+            Assert.Equal("조회 작업중 입니다.", strMessage);
+            Assert.False(pScreen.IsDisposed);
+            Search(pScreen);
+        }
+    }
+}
