@@ -44,5 +44,5 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Data
 {
-    public enum UnboundColumnType { Bound, String, Decimal, DateTime }
+    public enum UnboundColumnType { Bound, String, Integer, Decimal, DateTime }
 }

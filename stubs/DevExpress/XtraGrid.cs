@@ -1,6 +1,7 @@
 // Stands in for DevExpress.XtraGrid (DevExpress WinForms): the grid control shows its data source's rows
 // in a DataGridView (columns from the view's GridColumns or, with none, from the DataTable), and its
-// GridView keeps the focused row, which follows the user's moves and raises FocusedRowChanged.
+// GridView keeps the focused row, which follows the user's moves and raises FocusedRowChanged, and
+// passes on the grid's double-clicks and keys.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -31,6 +32,8 @@ namespace DevExpress.XtraGrid
             {
                 if (MainView is GridView && Grid.CurrentRow != null) ((GridView)MainView).FocusedRowHandle = Grid.CurrentRow.Index;
             };
+            Grid.DoubleClick += (s, e) => { if (MainView is GridView) ((GridView)MainView).OnDoubleClick(e); };
+            Grid.KeyDown += (s, e) => { if (MainView is GridView) ((GridView)MainView).OnKeyDown(e); };
         }
 
         public BaseView MainView { get; set; }
@@ -120,6 +123,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int _iFocused = int.MinValue;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event EventHandler DoubleClick;
+        public event KeyEventHandler KeyDown;
 
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
@@ -174,14 +179,32 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public DataRow GetFocusedDataRow()
         {
+            return GetDataRow(_iFocused);
+        }
+
+        /// <summary>
+        /// The data row at iRowHandle among the rows as shown; null where there is none.
+        /// </summary>
+        public DataRow GetDataRow(int iRowHandle)
+        {
             IList pRows = GridControl.Rows;
-            DataRowView pRow = pRows != null && _iFocused >= 0 && _iFocused < pRows.Count ? pRows[_iFocused] as DataRowView : null;
+            DataRowView pRow = pRows != null && iRowHandle >= 0 && iRowHandle < pRows.Count ? pRows[iRowHandle] as DataRowView : null;
             return pRow == null ? null : pRow.Row;
         }
 
         public void BestFitColumns()
         {
             GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
+
+        internal void OnDoubleClick(EventArgs e)
+        {
+            if (DoubleClick != null) DoubleClick(this, e);
+        }
+
+        internal void OnKeyDown(KeyEventArgs e)
+        {
+            if (KeyDown != null) KeyDown(this, e);
         }
 
         internal void DataChanged()

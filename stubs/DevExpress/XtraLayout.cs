@@ -44,8 +44,15 @@ namespace DevExpress.XtraLayout
         public bool AllowHotTrack { get; set; }
     }
 
+    /// <summary>
+    /// Space; with TextVisible its text shows across it.
+    /// </summary>
     public class EmptySpaceItem : LayoutControlItem
     {
+        public EmptySpaceItem()
+        {
+            TextVisible = false;
+        }
     }
 
     public class LayoutGroup : BaseLayoutItem
@@ -208,8 +215,9 @@ namespace DevExpress.XtraLayout
             else
             {
                 LayoutControlItem pLci = (LayoutControlItem)pItem;
-                if (pLci.Control == null || !bShown) return;
                 Rectangle c = Rectangle.Inflate(r, -2, -2);
+                if (bShown && pLci is EmptySpaceItem && pLci.TextVisible) _pTexts.Add(new KeyValuePair<Rectangle, string>(c, pLci.Text));
+                if (pLci.Control == null || !bShown) return;
                 if (pLci.TextVisible)
                 {
                     Size pText = pLci.TextSize.IsEmpty ? TextRenderer.MeasureText(pLci.Text, Font) : pLci.TextSize;

@@ -1,6 +1,8 @@
 #!/usr/bin/env python3
 """Stand-in for the NIMS web API (https://test.nims.or.kr/api/... and https://www.nims.or.kr/api/...),
-which TalnoLio.Core.TalnoLioFunction calls for the TalnoLio providers and which can't be reached here.
+which TalnoLio.Core.TalnoLioFunction calls for the TalnoLio providers, and for the MFDS open API's
+recall list (http://opendata.mfds.go.kr/dev/service/TRMFDS/getRecallOrderList), which
+ObraTec.ObraTecFunction calls for ObraTec.RecallOrderListProvider; neither can be reached here.
 
 Usage: server.py PORT   (listens on 127.0.0.1 only; start.sh starts it)
 
@@ -25,6 +27,13 @@ Every answer is DataSet XML with its schema inline, so DataSet.ReadXml gives typ
 double, string as in data.json): table "header" (code, result, total) and table "item" (the
 records; each carries ROW_NUM, its 1-based place in the whole result). Lists are paged by pg,
 PAGE records a page. code "0": done; "-1": key k missing or empty (HTTP 403); "-2": bad request.
+
+MFDS recall list (GET /dev/service/TRMFDS/getRecallOrderList): the recall orders of data.json that
+match the filters prodName (part of prodNm), ediCode (ediCode), regiNum (prodBaseCd, the item's
+registration number) and handlerNm (part of debtorNm), an empty parameter filtering nothing; the page
+pageNo of numOfRows records (default 10). The answer is the XML of ObraTec.RecallOrderListResponse:
+response/header(resultCode, resultMsg) and body(items/item*, numOfRows, pageNo, totalCount).
+resultCode "00": done; "30": serviceKey missing or empty (header only, HTTP 200).
 """
 import json, os, sys, threading
 import xml.etree.ElementTree as ET
@@ -36,6 +45,8 @@ from urllib.parse import parse_qs, urlsplit
 from xml.sax.saxutils import escape
 
 PAGE = 5
+MFDS = "/dev/service/TRMFDS/getRecallOrderList"
+RECALL = {"prodName": "prodNm", "ediCode": "ediCode", "regiNum": "prodBaseCd", "handlerNm": "debtorNm"}
 DATA = json.load(open(os.path.join(os.path.dirname(os.path.abspath(__file__)), "data.json"), encoding="utf-8"))
 FILTERS = {
     "bsshinfo_st.do": {"bi": "BIZRNO", "bn": "BSSH_NM", "bc": "BSSH_CD"},
@@ -123,6 +134,25 @@ def upload(k, body, ctype):
     return 200, answer("0", f"{len(reports)} report(s) kept")
 
 
+def mfds(code, msg, body=""):
+    """XML of RecallOrderListResponse: the header, and the body where given."""
+    return (f'<?xml version="1.0" encoding="UTF-8"?><response><header><resultCode>{code}</resultCode>'
+            f"<resultMsg>{msg}</resultMsg></header>{body}</response>")
+
+
+def recalls(q):
+    """The page pageNo of the recall orders that match the query; without a serviceKey, code 30."""
+    if not q.get("serviceKey"):
+        return mfds("30", "SERVICE KEY IS NOT REGISTERED ERROR.")
+    rows, page = int(q.get("numOfRows") or 10), max(1, int(q.get("pageNo") or 1))
+    found = [r for r in DATA["getRecallOrderList"]
+             if all(not q.get(p) or (q[p] in r[f] if f.endswith("Nm") else r[f] == q[p]) for p, f in RECALL.items())]
+    items = "".join("<item>" + "".join(f"<{c}>{escape(v)}</{c}>" for c, v in r.items()) + "</item>"
+                    for r in found[(page - 1) * rows:page * rows])
+    return mfds("00", "NORMAL SERVICE.", f"<body><items>{items}</items><numOfRows>{rows}</numOfRows>"
+                f"<pageNo>{page}</pageNo><totalCount>{len(found)}</totalCount></body>")
+
+
 class Handler(BaseHTTPRequestHandler):
     protocol_version = "HTTP/1.1"
 
@@ -132,7 +162,9 @@ class Handler(BaseHTTPRequestHandler):
         name = url.path.removeprefix("/api/")
         body = self.rfile.read(int(self.headers.get("Content-Length") or 0))
         try:
-            if not q.get("k"):
+            if url.path == MFDS:
+                status, text = 200, recalls(q)
+            elif not q.get("k"):
                 status, text = 403, answer("-1", "key k missing or empty")
             elif name == "uploadxml.do" and self.command == "POST":
                 status, text = upload(q["k"], body, self.headers.get("Content-Type"))

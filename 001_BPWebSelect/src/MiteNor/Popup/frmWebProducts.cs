@@ -9,8 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using YS.Core;
 using YS.Core.WinForm.UI.DevExpress17;
-using TalnoLio.Business.GalvoNo;
-using TalnoLio.Entity.GalvoNo;
+using BPWebSelect;
 /// <summary>
 ///
 ///

@@ -1,0 +1,130 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BPWebSelect;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using MiteNor.Popup;
+using Xunit;
+using YS.Core;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BPWebSelect.Tests
+{
+    /// <summary>
+    /// The product-search popup as a caller opens it and the user drives it, and the web-product
+    /// procedures, on the database stand-in; run with a DISPLAY.
+    /// </summary>
+    public class WebProductsTests : IDisposable
+    {
+        public WebProductsTests()
+        {
+            using (DBManager db = new DBManager(DBManagerType.BPSQL))
+            {
+                db.Execute(CommandType.Text, "DELETE FROM [WebProduct]", null);
+                foreach (string[] p in new[] { new[] { "8806500000011", "튼튼정500mg", "650000001" }, new[] { "8806500000028", "튼튼이알서방정650mg", "650000002" }, new[] { "8806500000042", "맑은시럽", "" } })
+                {
+                    db.Execute(CommandType.Text, "INSERT INTO [WebProduct] ([PdtCd], [PdtNm], [PharmCmpNm], [StdCd], [TotCn]) VALUES (@PdtCd, @PdtNm, '가람제약(주)', @StdCd, 30)",
+                        new IDataParameter[] { new SqlParameter("@PdtCd", p[0]), new SqlParameter("@PdtNm", p[1]), new SqlParameter("@StdCd", p[2]) });
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (Form pForm in Application.OpenForms.Cast<Form>().ToList()) pForm.Dispose();
+        }
+
+        static T Find<T>(Control pForm, string strName) where T : Control
+        {
+            return (T)pForm.Controls.Find(strName, true).Single();
+        }
+
+        /// <summary>
+        /// Opens the popup as a dialog, as a caller does; pDrive runs once it shows.
+        /// </summary>
+        static void ShowDialog(frmWebProducts pPopup, Action pDrive)
+        {
+            using (Timer pTimer = new Timer { Interval = 100 })
+            {
+                pTimer.Tick += (s, e) => { if (!pPopup.Visible) return; pTimer.Stop(); pDrive(); };
+                pTimer.Start();
+                pPopup.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Waits for the popup's first search to end: the grid bound and the cursor back.
+        /// </summary>
+        static GridView Searched(frmWebProducts pPopup)
+        {
+            GridControl pGrid = Find<GridControl>(pPopup, "_gccList");
+            DateTime dtUntil = DateTime.Now.AddSeconds(20);
+            while ((pGrid.DataSource == null || pPopup.Cursor != Cursors.Default) && DateTime.Now < dtUntil) Application.DoEvents();
+            return (GridView)pGrid.MainView;
+        }
+
+        [Fact]
+        public void SearchListsTheProductsWhoseNameHoldsTwoCharactersOrMore()
+        {
+            frmWebProducts pPopup = new frmWebProducts(string.Empty);
+            string strMessage = null;
+            object[] pNames = null;
+            ShowDialog(pPopup, () =>
+            {
+                Find<TextEdit>(pPopup, "_xttSearchText").Text = "튼";
+                using (Timer pAnswer = new Timer { Interval = 100 })
+                {
+                    pAnswer.Tick += (s, e) =>
+                    {
+                        Form pBox = Application.OpenForms.OfType<XtraForm>().FirstOrDefault(f => f.Modal);
+                        if (pBox == null) return;
+                        pAnswer.Stop();
+                        strMessage = pBox.Controls.OfType<Label>().Single().Text;
+                        pBox.Close();
+                    };
+                    pAnswer.Start();
+                    Find<SimpleButton>(pPopup, "_sbc조회").PerformClick();
+                }
+                Find<TextEdit>(pPopup, "_xttSearchText").Text = "튼튼";
+                Find<SimpleButton>(pPopup, "_sbc조회").PerformClick();
+                GridView pView = Searched(pPopup);
+                pNames = Enumerable.Range(0, pView.RowCount).Select(i => pView.GetDataRow(i)["PdtNm"]).ToArray();
+                pPopup.Close();
+            });
+
+            Assert.Equal("상품명을 2자리 이상 입력하세요.", strMessage);
+            Assert.Equal(new object[] { "튼튼이알서방정650mg", "튼튼정500mg" }, pNames);
+        }
+
+        [Fact]
+        public void PickingARowHandsItBackWithStdCdCutFromPdtCdWhereEmpty()
+        {
+            frmWebProducts pPopup = new frmWebProducts("맑은");
+            WebProductEntity pPicked = null;
+            pPopup.SelectDataRowEvent += p => pPicked = p;
+            ShowDialog(pPopup, () =>
+            {
+                Searched(pPopup).FocusedRowHandle = 0;
+                DataGridView pGrid = Find<GridControl>(pPopup, "_gccList").Controls.OfType<DataGridView>().Single();
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pGrid, new object[] { EventArgs.Empty });
+            });
+
+            Assert.Equal(new[] { "8806500000042", "맑은시럽", "650000004" }, new[] { pPicked.PdtCd, pPicked.PdtNm, pPicked.StdCd });
+            Assert.False(pPopup.Visible);
+        }
+
+        [Fact]
+        public void SelectGivesTheProductOfTheCode()
+        {
+            DataTable dtProduct = new WebProductBusiness().Select("8806500000028");
+
+            Assert.Equal(new object[] { "튼튼이알서방정650mg" }, dtProduct.Rows.Cast<DataRow>().Select(r => r["PdtNm"]));
+        }
+    }
+}
