@@ -108,6 +108,10 @@ namespace TalnoLio.Tests
             }
             Assert.NotEqual("8001011234567", dtRaw.Rows[0][0]);
             Assert.Equal("8001011234567", Stored(pReport).MDC_PAT_ID_NO);
+
+            // A row stored before the encryption reads back as it stands.
+            Database.Run("UPDATE [NimsMaster] SET [MDC_PAT_ID_NO] = '9001011234567'");
+            Assert.Equal("9001011234567", Stored(pReport).MDC_PAT_ID_NO);
         }
 
         [Fact]
