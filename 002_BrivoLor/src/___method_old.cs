@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

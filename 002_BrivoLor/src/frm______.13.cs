@@ -1,5 +1,7 @@
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraGrid.Columns;
 using System.Drawing;
 using System.Windows.Forms;
 using YS.Core.WinForm.UI;

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;

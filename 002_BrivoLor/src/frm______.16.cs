@@ -3,10 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using YS.Core;
 using YS.Core.WinForm;
+using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using System.Security.Principal;
 

@@ -2,6 +2,7 @@ using System.Drawing;
 
 
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.Utils;
 
 namespace BrivoLor

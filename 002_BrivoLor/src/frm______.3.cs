@@ -1,5 +1,6 @@
 namespace BrivoLor {
     using System.Windows.Forms;
+    using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Grid;
     using YS.Core.WinForm.UI.DevExpress18.BaseControl;

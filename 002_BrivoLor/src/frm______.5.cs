@@ -5,7 +5,9 @@ using BrivoLor;
 
 
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.Data;
 using DevExpress.Utils;
 
 

@@ -3,6 +3,7 @@ using System.IO.Compression;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 

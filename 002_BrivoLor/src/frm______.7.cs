@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 using YS.Core.WinForm;
 
 namespace BrivoLor

@@ -1,3 +1,4 @@
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System;
 using System.Data;

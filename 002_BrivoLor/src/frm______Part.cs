@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using Microsoft.Win32;
+using DevExpress.XtraGrid.Columns;
 
 namespace BrivoLor
 {

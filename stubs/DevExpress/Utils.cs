@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Near, Far }
 
     public enum VertAlignment { Default, Center }
 
@@ -44,5 +44,5 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Data
 {
-    public enum UnboundColumnType { Bound, String, Integer, Decimal, DateTime }
+    public enum UnboundColumnType { String, Integer, Decimal, DateTime }
 }

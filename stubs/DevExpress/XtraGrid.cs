@@ -150,11 +150,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumnCollection Columns { get; } = new GridColumnCollection();
 
         /// <summary>
-        /// The visible columns in their VisibleIndex order.
+        /// The columns in their VisibleIndex order.
         /// </summary>
         public List<GridColumn> VisibleColumns
         {
-            get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); }
+            get { return Columns.OrderBy(c => c.VisibleIndex).ToList(); }
         }
 
         /// <summary>
@@ -251,7 +251,6 @@ namespace DevExpress.XtraGrid.Columns
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public int Width { get; set; }
         public int VisibleIndex { get; set; }
-        public bool Visible { get; set; } = true;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();

@@ -29,8 +29,8 @@ namespace BPWebSelect.Tests
                 db.Execute(CommandType.Text, "DELETE FROM [WebProduct]", null);
                 foreach (string[] p in new[] { new[] { "8806500000011", "튼튼정500mg", "650000001" }, new[] { "8806500000028", "튼튼이알서방정650mg", "650000002" }, new[] { "8806500000042", "맑은시럽", "" } })
                 {
-                    db.Execute(CommandType.Text, "INSERT INTO [WebProduct] ([PdtCd], [PdtNm], [PharmCmpNm], [StdCd], [TotCn]) VALUES (@PdtCd, @PdtNm, '가람제약(주)', @StdCd, 30)",
-                        new IDataParameter[] { new SqlParameter("@PdtCd", p[0]), new SqlParameter("@PdtNm", p[1]), new SqlParameter("@StdCd", p[2]) });
+                    db.Execute(CommandType.Text, "INSERT INTO [WebProduct] ([PdtCd], [PdtNm], [PharmCmpNm], [StdCd], [TotCn]) VALUES (@PdtCd, @PdtNm, @PharmCmpNm, @StdCd, @TotCn)",
+                        new IDataParameter[] { new SqlParameter("@PdtCd", p[0]), new SqlParameter("@PdtNm", p[1]), new SqlParameter("@PharmCmpNm", "가람제약(주)"), new SqlParameter("@StdCd", p[2]), new SqlParameter("@TotCn", 30) });
                 }
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -79,8 +80,8 @@ namespace TalnoLio.App.Tests
                 db.Execute(CommandType.Text, "DELETE FROM [거래전표]", null);
                 for (int i = 0; i < str전표일자.Length; i++)
                 {
-                    db.Execute(CommandType.Text, string.Format("INSERT INTO [거래전표] ([전표구분], [입출구분], [전표일자], [전표번호], [환자성명], [주민등록번호], [총약제비], [백대백미만총액], [비보약가], [비보조제료], [Up_Date]) " +
-                        "VALUES (1, 1, '{0}', {1}, '환자{1}', '8001011234567', 1000, 0, 0, 0, '2026-12-01 09:00:00')", str전표일자[i], i + 1), null);
+                    db.Execute(CommandType.Text, "INSERT INTO [거래전표] ([전표구분], [입출구분], [전표일자], [전표번호], [환자성명]) VALUES (@구분, @구분, @전표일자, @전표번호, @환자성명)",
+                        new IDataParameter[] { new SqlParameter("@구분", 1), new SqlParameter("@전표일자", str전표일자[i]), new SqlParameter("@전표번호", i + 1), new SqlParameter("@환자성명", "환자" + (i + 1)) });
                 }
             }
         }

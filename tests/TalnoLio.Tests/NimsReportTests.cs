@@ -110,7 +110,7 @@ namespace TalnoLio.Tests
             Assert.Equal("8001011234567", Stored(pReport).MDC_PAT_ID_NO);
 
             // A row stored before the encryption reads back as it stands.
-            Database.Run("UPDATE [NimsMaster] SET [MDC_PAT_ID_NO] = '9001011234567'");
+            Database.Run("UPDATE [NimsMaster] SET [MDC_PAT_ID_NO] = @p0", "9001011234567");
             Assert.Equal("9001011234567", Stored(pReport).MDC_PAT_ID_NO);
         }
 

@@ -18,7 +18,7 @@ namespace TalnoLio.Tests
         public void Pharmacists_AddWithNextCodeSearchListEditAndSoftDelete()
         {
             Database.Run("DELETE FROM [약사정보]");
-            Database.Run("INSERT INTO [약사정보] ([약사코드], [약사명], [Del_Chk], [로그인권한], [마약류아이디]) VALUES ('0007', '관리', 0, 0, '')");
+            Database.Run("INSERT INTO [약사정보] ([약사코드], [약사명], [Del_Chk], [로그인권한], [마약류아이디]) VALUES (@p0, @p1, @p2, @p3, @p4)", "0007", "관리", 0, 0, "");
             PharmacistBusiness pBusiness = new PharmacistBusiness();
 
             PharmacistEntity pAdded = pBusiness.GetEntity(pBusiness.Insert(Pharmacist("김약사", "nims01")).Rows[0]);
@@ -55,7 +55,7 @@ namespace TalnoLio.Tests
         public void Stock_IsTheLatestChangeOfTheProduct()
         {
             Database.Run("DELETE FROM [재고변경이력]");
-            Database.Run("INSERT INTO [재고변경이력] VALUES ('A1', '2026-12-01', 5), ('A1', '2026-12-03', 7), ('B2', '2026-12-05', 9)");
+            Database.Run("INSERT INTO [재고변경이력] VALUES (@p0, @p1, @p2), (@p0, @p3, @p4), (@p5, @p6, @p7)", "A1", new DateTime(2026, 12, 1), 5, new DateTime(2026, 12, 3), 7, "B2", new DateTime(2026, 12, 5), 9);
 
             BPStockBusiness pBusiness = new BPStockBusiness();
             Assert.Equal(7, pBusiness.GetEntity(pBusiness.Select("A1").Rows.Cast<DataRow>().Single()).현재고);
@@ -66,7 +66,7 @@ namespace TalnoLio.Tests
         public void NarcoticProducts_AreTheUsedProductsMarkedNarcotic()
         {
             Database.Run("DELETE FROM [사용약품]");
-            Database.Run("INSERT INTO [사용약품] VALUES ('A1', '8800001', '마약정', 1), ('B2', '8800002', '감기약', 0)");
+            Database.Run("INSERT INTO [사용약품] VALUES (@p0, @p1, @p2, @p3), (@p4, @p5, @p6, @p7)", "A1", "8800001", "마약정", 1, "B2", "8800002", "감기약", 0);
 
             BPUseProductBusiness pBusiness = new BPUseProductBusiness();
             BPUseProductEntity pProduct = pBusiness.GetEntity(pBusiness.Select().Rows.Cast<DataRow>().Single());
