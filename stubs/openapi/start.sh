@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
-# Stand-in for the NIMS web API (test.nims.or.kr / www.nims.or.kr): starts server.py beside this
-# file in the background on 127.0.0.1 and waits until it answers; does nothing if it already does.
-# Usage: stubs/openapi/start.sh [PORT]   (default 8089, as NimsBaseUrl in the .config files)
+# Stand-in for the NIMS web API (test.nims.or.kr / www.nims.or.kr) and the MFDS recall list: starts
+# server.py beside this file in the background on 127.0.0.1 and waits until it answers; does
+# nothing if it already does.
+# Usage: stubs/openapi/start.sh [PORT]   (default 8089, as NimsBaseUrl / MfdsBaseUrl in the .config files)
 set -e
 dir=$(cd "$(dirname "$0")" && pwd)
 port=${1:-8089}
@@ -19,4 +20,4 @@ if ! up; then
   for i in $(seq 1 40); do up && break; sleep 0.25; done
   up || { cat /tmp/talnolio-openapi.log >&2; exit 1; }
 fi
-echo "NIMS API stand-in on 127.0.0.1:$port"
+echo "NIMS and MFDS API stand-in on 127.0.0.1:$port"
