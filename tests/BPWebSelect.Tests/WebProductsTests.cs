@@ -37,12 +37,7 @@ namespace BPWebSelect.Tests
 
         public void Dispose()
         {
-            foreach (Form pForm in Application.OpenForms.Cast<Form>().ToList()) pForm.Dispose();
-        }
-
-        static T Find<T>(Control pForm, string strName) where T : Control
-        {
-            return (T)pForm.Controls.Find(strName, true).Single();
+            WinFormsTest.DisposeForms();
         }
 
         /// <summary>
@@ -63,7 +58,7 @@ namespace BPWebSelect.Tests
         /// </summary>
         static GridView Searched(frmWebProducts pPopup)
         {
-            GridControl pGrid = Find<GridControl>(pPopup, "_gccList");
+            GridControl pGrid = WinFormsTest.Find<GridControl>(pPopup, "_gccList");
             DateTime dtUntil = DateTime.Now.AddSeconds(20);
             while ((pGrid.DataSource == null || pPopup.Cursor != Cursors.Default) && DateTime.Now < dtUntil) Application.DoEvents();
             return (GridView)pGrid.MainView;
@@ -77,22 +72,13 @@ namespace BPWebSelect.Tests
             object[] pNames = null;
             ShowDialog(pPopup, () =>
             {
-                Find<TextEdit>(pPopup, "_xttSearchText").Text = "튼";
-                using (Timer pAnswer = new Timer { Interval = 100 })
+                WinFormsTest.Find<TextEdit>(pPopup, "_xttSearchText").Text = "튼";
+                using (WinFormsTest.Answer(f => { strMessage = f.Controls.OfType<Label>().Single().Text; f.Close(); }, pPopup))
                 {
-                    pAnswer.Tick += (s, e) =>
-                    {
-                        Form pBox = Application.OpenForms.OfType<XtraForm>().FirstOrDefault(f => f.Modal);
-                        if (pBox == null) return;
-                        pAnswer.Stop();
-                        strMessage = pBox.Controls.OfType<Label>().Single().Text;
-                        pBox.Close();
-                    };
-                    pAnswer.Start();
-                    Find<SimpleButton>(pPopup, "_sbc조회").PerformClick();
+                    WinFormsTest.Find<SimpleButton>(pPopup, "_sbc조회").PerformClick();
                 }
-                Find<TextEdit>(pPopup, "_xttSearchText").Text = "튼튼";
-                Find<SimpleButton>(pPopup, "_sbc조회").PerformClick();
+                WinFormsTest.Find<TextEdit>(pPopup, "_xttSearchText").Text = "튼튼";
+                WinFormsTest.Find<SimpleButton>(pPopup, "_sbc조회").PerformClick();
                 GridView pView = Searched(pPopup);
                 pNames = Enumerable.Range(0, pView.RowCount).Select(i => pView.GetDataRow(i)["PdtNm"]).ToArray();
                 pPopup.Close();
@@ -111,7 +97,7 @@ namespace BPWebSelect.Tests
             ShowDialog(pPopup, () =>
             {
                 Searched(pPopup).FocusedRowHandle = 0;
-                DataGridView pGrid = Find<GridControl>(pPopup, "_gccList").Controls.OfType<DataGridView>().Single();
+                DataGridView pGrid = WinFormsTest.Find<GridControl>(pPopup, "_gccList").Controls.OfType<DataGridView>().Single();
                 typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pGrid, new object[] { EventArgs.Empty });
             });
 

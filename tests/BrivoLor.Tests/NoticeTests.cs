@@ -33,7 +33,7 @@ namespace BrivoLor.Tests
 
         public void Dispose()
         {
-            foreach (Form pForm in Application.OpenForms.Cast<Form>().ToList()) pForm.Dispose();
+            WinFormsTest.DisposeForms();
             Directory.Delete(_strFolder, true);
         }
 
@@ -71,7 +71,7 @@ namespace BrivoLor.Tests
 
         private static Control Find(Form pForm, string strName)
         {
-            return pForm.Controls.Find(strName, true).Single();
+            return WinFormsTest.Find<Control>(pForm, strName);
         }
 
         private static GridView View(Form pForm, int iGrid)
@@ -127,17 +127,10 @@ namespace BrivoLor.Tests
         {
             Write("F040.1", Line(68, "077"));
             string strMessage = null;
-            Timer pTimer = new Timer { Interval = 100 };
-            pTimer.Tick += (s, e) =>
+            using (WinFormsTest.Answer(f => { strMessage = f.Controls.OfType<Label>().Single().Text; f.Close(); }))
             {
-                Form pBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (pBox == null) return;
-                strMessage = pBox.Controls.OfType<Label>().Single().Text;
-                pBox.Close();
-            };
-            pTimer.Start();
-            Show(new frm보험정산내역());
-            pTimer.Dispose();
+                Show(new frm보험정산내역());
+            }
             Assert.Equal("077 버전의 SAM파일은 인식할수 없습니다.", strMessage);
         }
 

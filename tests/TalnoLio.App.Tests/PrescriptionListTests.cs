@@ -27,7 +27,7 @@ namespace TalnoLio.App.Tests
     {
         public void Dispose()
         {
-            foreach (Form pForm in Application.OpenForms.Cast<Form>().ToList()) pForm.Dispose();
+            WinFormsTest.DisposeForms();
         }
 
         static frm처방전내보내기 OpenScreen(frmMain pMain)
@@ -38,39 +38,17 @@ namespace TalnoLio.App.Tests
             return pMain.MdiChildren.OfType<frm처방전내보내기>().Single();
         }
 
-        static T Find<T>(Control pForm, string strName) where T : Control
-        {
-            return (T)pForm.Controls.Find(strName, true).Single();
-        }
-
         static GridView Grid(Control pForm)
         {
-            return (GridView)Find<GridControl>(pForm, "_gccMasterList").MainView;
+            return (GridView)WinFormsTest.Find<GridControl>(pForm, "_gccMasterList").MainView;
         }
 
         static void Search(Control pForm)
         {
-            SimpleButton pSearch = Find<SimpleButton>(pForm, "_sbcSearch");
+            SimpleButton pSearch = WinFormsTest.Find<SimpleButton>(pForm, "_sbcSearch");
             pSearch.PerformClick();
             DateTime dtUntil = DateTime.Now.AddSeconds(20);
             while (!pSearch.Enabled && DateTime.Now < dtUntil) Application.DoEvents();
-        }
-
-        /// <summary>
-        /// Answers the next modal window: hands it to pAnswer once it is shown.
-        /// </summary>
-        static Timer Answer(Action<Form> pAnswer)
-        {
-            Timer pTimer = new Timer { Interval = 100 };
-            pTimer.Tick += (s, e) =>
-            {
-                Form pModal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (pModal == null) return;
-                pTimer.Stop();
-                pAnswer(pModal);
-            };
-            pTimer.Start();
-            return pTimer;
         }
 
         static void Dispensed(params string[] str전표일자)
@@ -110,10 +88,10 @@ namespace TalnoLio.App.Tests
             Dispensed("20261130", "20261201", "20261215", "20261210");
             frm처방전내보내기 pScreen = OpenScreen(new frmMain());
             List<bool> pOverlay = new List<bool>();
-            XProgressBar pProgress = Find<XProgressBar>(pScreen, "_xpbProgressBar");
+            XProgressBar pProgress = WinFormsTest.Find<XProgressBar>(pScreen, "_xpbProgressBar");
             pProgress.VisibleChanged += (s, e) => pOverlay.Add(pProgress.Visible);
-            Find<XDate>(pScreen, "_dte시작일자").DateTime = new DateTime(2026, 12, 1);
-            Find<XDate>(pScreen, "_dte종료일자").DateTime = new DateTime(2026, 12, 10);
+            WinFormsTest.Find<XDate>(pScreen, "_dte시작일자").DateTime = new DateTime(2026, 12, 1);
+            WinFormsTest.Find<XDate>(pScreen, "_dte종료일자").DateTime = new DateTime(2026, 12, 10);
 
             Search(pScreen);
 
@@ -138,8 +116,8 @@ namespace TalnoLio.App.Tests
             };
             foreach (var pRange in pRanges)
             {
-                Find<SimpleButton>(pScreen, pRange.Key).PerformClick();
-                Assert.Equal(pRange.Value, new[] { Find<XDate>(pScreen, "_dte시작일자").DateTime, Find<XDate>(pScreen, "_dte종료일자").DateTime });
+                WinFormsTest.Find<SimpleButton>(pScreen, pRange.Key).PerformClick();
+                Assert.Equal(pRange.Value, new[] { WinFormsTest.Find<XDate>(pScreen, "_dte시작일자").DateTime, WinFormsTest.Find<XDate>(pScreen, "_dte종료일자").DateTime });
             }
         }
 
@@ -148,17 +126,17 @@ namespace TalnoLio.App.Tests
         {
             Dispensed("20261205", "20261206");
             frm처방전내보내기 pScreen = OpenScreen(new frmMain());
-            Find<XDate>(pScreen, "_dte시작일자").DateTime = new DateTime(2026, 12, 1);
-            Find<XDate>(pScreen, "_dte종료일자").DateTime = new DateTime(2026, 12, 31);
+            WinFormsTest.Find<XDate>(pScreen, "_dte시작일자").DateTime = new DateTime(2026, 12, 1);
+            WinFormsTest.Find<XDate>(pScreen, "_dte종료일자").DateTime = new DateTime(2026, 12, 31);
             Search(pScreen);
             string strFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(strFolder);
             string strCurrent = Environment.CurrentDirectory;
             Environment.CurrentDirectory = strFolder;
 
-            using (Answer(f => ((IButtonControl)f.AcceptButton).PerformClick()))
+            using (WinFormsTest.Answer(f => ((IButtonControl)f.AcceptButton).PerformClick()))
             {
-                Find<SimpleButton>(pScreen, "_sbc엑셀내보내기").PerformClick();
+                WinFormsTest.Find<SimpleButton>(pScreen, "_sbc엑셀내보내기").PerformClick();
             }
             Environment.CurrentDirectory = strCurrent;
 
@@ -177,9 +155,9 @@ namespace TalnoLio.App.Tests
             Dispensed("20261205");
             frm처방전내보내기 pScreen = OpenScreen(new frmMain());
             string strMessage = null;
-            using (Answer(f => { strMessage = f.Controls.OfType<Label>().Single().Text; f.Close(); }))
+            using (WinFormsTest.Answer(f => { strMessage = f.Controls.OfType<Label>().Single().Text; f.Close(); }))
             {
-                Find<SimpleButton>(pScreen, "_sbcSearch").PerformClick();
+                WinFormsTest.Find<SimpleButton>(pScreen, "_sbcSearch").PerformClick();
                 pScreen.Close();
             }
 

@@ -68,16 +68,8 @@ namespace TalnoLioExec.Tests
         public void ShowsItsMessageWithoutTalnoLioExe()
         {
             string strCaption = null;
-            using (Timer pTimer = new Timer { Interval = 100 })
+            using (WinFormsTest.Answer(f => { strCaption = f.Text; f.Close(); }))
             {
-                pTimer.Tick += (s, e) =>
-                {
-                    Form pBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (pBox == null) return;
-                    strCaption = pBox.Text;
-                    pBox.Close();
-                };
-                pTimer.Start();
                 new frmTalnoLioExec(new[] { "x" }).Dispose();
             }
             Assert.Equal("파일없음", strCaption);
