@@ -106,6 +106,43 @@ namespace BPWebSelect.Tests
         }
 
         [Fact]
+        public void ThePopupClosesAfterATooShortSearch()
+        {
+            frmWebProducts pEmpty = new frmWebProducts(string.Empty);
+            frmWebProducts pPopup = new frmWebProducts("맑은");
+            System.Collections.Generic.List<bool> pRefused = new System.Collections.Generic.List<bool>();
+            WebProductEntity pPicked = null;
+            pPopup.SelectDataRowEvent += p => pPicked = p;
+            foreach (frmWebProducts pForm in new[] { pEmpty, pPopup })
+            {
+                // Records whether the popup refused, then lets it close so the test goes on.
+                pForm.FormClosing += (s, e) => { pRefused.Add(e.Cancel); e.Cancel = false; };
+            }
+            ShowDialog(pEmpty, () =>
+            {
+                using (WinFormsTest.Answer(f => f.Close(), pEmpty)) pEmpty.Close();
+            });
+            ShowDialog(pPopup, () =>
+            {
+                GridView pView = Searched(pPopup);
+                WinFormsTest.Find<TextEdit>(pPopup, "_xttSearchText").Text = "맑";
+                using (WinFormsTest.Answer(f => f.Close(), pPopup))
+                {
+                    WinFormsTest.Find<SimpleButton>(pPopup, "_sbc조회").PerformClick();
+                }
+                pView.FocusedRowHandle = 0;
+                DataGridView pGrid = WinFormsTest.Find<GridControl>(pPopup, "_gccList").Controls.OfType<DataGridView>().Single();
+                using (WinFormsTest.Answer(f => f.Close(), pPopup))
+                {
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pGrid, new object[] { EventArgs.Empty });
+                }
+            });
+
+            Assert.Equal(new[] { false, false }, pRefused);
+            Assert.Equal("맑은시럽", pPicked.PdtNm);
+        }
+
+        [Fact]
         public void SelectGivesTheProductOfTheCode()
         {
             DataTable dtProduct = new WebProductBusiness().Select("8806500000028");

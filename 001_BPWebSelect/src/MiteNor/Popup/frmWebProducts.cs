@@ -29,7 +29,7 @@ namespace MiteNor.Popup
     {
         protected delegate void SimpleDelegate();
 
-        protected WorkMode _pWorkMode = WorkMode.조회;
+        protected WorkMode _pWorkMode = WorkMode.None;
 
         /// <summary>
         /// Raised with the selected product, after a missing StdCd has been derived.
@@ -149,14 +149,13 @@ namespace MiteNor.Popup
         {
             try
             {
-                SetWorkMode(WorkMode.조회);
-
-                // The mode is set to 조회 before this length check.
                 if (_xttSearchText.Text.Length < 2)
                 {
                     DevExpressManager.ShowInformationMessage("상품명을 2자리 이상 입력하세요.");
                     return;
                 }
+                SetWorkMode(WorkMode.조회);
+
                 // Sorting is cleared so each new result set shows in the order the catalogue
                 // returned it, not in the user's last sort.
                 _gvcList.ClearSorting();
