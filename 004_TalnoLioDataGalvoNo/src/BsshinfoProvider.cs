@@ -113,7 +113,7 @@ namespace TalnoLio.Data.GalvoNo
             oEntity.RPRSNTV_NM = pDataRow["RPRSNTV_NM"] is DBNull ? string.Empty : pDataRow["RPRSNTV_NM"] as string;
             oEntity.CHRG_NM = pDataRow["CHRG_NM"] is DBNull ? string.Empty : pDataRow["CHRG_NM"] as string;
             oEntity.HPTL_NO = pDataRow["HPTL_NO"] is DBNull ? string.Empty : pDataRow["HPTL_NO"] as string;
-            oEntity.HPTL_NO = pDataRow["TEL_NO"] is DBNull ? string.Empty : pDataRow["TEL_NO"] as string;
+            oEntity.TEL_NO = pDataRow["TEL_NO"] is DBNull ? string.Empty : pDataRow["TEL_NO"] as string;
             oEntity.BSSH_STTUS_NM = pDataRow["BSSH_STTUS_NM"] is DBNull ? string.Empty : pDataRow["BSSH_STTUS_NM"] as string;
             oEntity.PRMISN_NO = pDataRow["PRMISN_NO"] is DBNull ? string.Empty : pDataRow["PRMISN_NO"] as string;
 

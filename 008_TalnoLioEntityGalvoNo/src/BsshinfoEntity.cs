@@ -11,6 +11,7 @@ namespace TalnoLio.Entity.GalvoNo
 		public string RPRSNTV_NM { get; set; }
 		public string CHRG_NM { get; set; }
 		public string HPTL_NO { get; set; }
+		public string TEL_NO { get; set; }
 		public string BSSH_STTUS_NM { get; set; }
 		public string PRMISN_NO { get; set; }
 	}

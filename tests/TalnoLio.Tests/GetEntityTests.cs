@@ -11,7 +11,7 @@ namespace TalnoLio.Tests
     public class GetEntityTests
     {
         // Members that GetEntity fills from another column, and the column.
-        static readonly Dictionary<string, string> Read = new Dictionary<string, string> { { "HPTL_NO", "TEL_NO" }, { "마약향정", "NRCD_SE_NM" }, { "중점일반", "PRTM_SE_NM" } };
+        static readonly Dictionary<string, string> Read = new Dictionary<string, string> { { "마약향정", "NRCD_SE_NM" }, { "중점일반", "PRTM_SE_NM" } };
 
         static void AssertMapped<T>(Func<DataRow, T> pGetEntity, params string[] strUnread)
         {
