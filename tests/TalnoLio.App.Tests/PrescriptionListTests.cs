@@ -125,6 +125,11 @@ namespace TalnoLio.App.Tests
         public void ExportWritesTheGridRowsToTheWorkbookTheUserNames()
         {
             Dispensed("20261205", "20261206");
+            using (DBManager db = new DBManager())
+            {
+                db.Execute(CommandType.Text, "UPDATE [거래전표] SET [주민등록번호] = @주민등록번호, [거래시간] = @거래시간 WHERE [전표번호] = 1",
+                    new IDataParameter[] { new SqlParameter("@주민등록번호", "0102033456789"), new SqlParameter("@거래시간", "091500") });
+            }
             frm처방전내보내기 pScreen = OpenScreen(new frmMain());
             WinFormsTest.Find<XDate>(pScreen, "_dte시작일자").DateTime = new DateTime(2026, 12, 1);
             WinFormsTest.Find<XDate>(pScreen, "_dte종료일자").DateTime = new DateTime(2026, 12, 31);
@@ -145,6 +150,8 @@ namespace TalnoLio.App.Tests
                 IXLWorksheet pSheet = pWorkbook.Worksheet(1);
                 Assert.Equal("수진자명", pSheet.Cell(1, 1).GetString());
                 Assert.Equal(new[] { "환자2", "환자1", "" }, new[] { 2, 3, 4 }.Select(r => pSheet.Cell(r, 1).GetString()));
+                IXLCell[] pCells = new[] { "주민번호앞자리", "조제시간", "조제번호" }.Select(h => pSheet.Cell(3, pSheet.Row(1).CellsUsed().Single(c => c.GetString() == h).Address.ColumnNumber)).ToArray();
+                Assert.Equal(new object[] { "010203", "091500", 1.0 }, pCells.Select(c => c.Value));
             }
             Directory.Delete(strFolder, true);
         }

@@ -112,7 +112,9 @@ namespace YS.Core.WinForm.UI.DevExpress17
                         for (int iRow = 0; iRow < pGridView.RowCount; iRow++)
                         {
                             object pValue = pGridView.GetRowCellValue(iRow, pColumns[iColumn]);
-                            pSheet.Cell(iRow + 2, iColumn + 1).Value = pValue is DBNull ? null : pValue;
+                            // Text stays text; Value would turn a text such as 010203 into a number.
+                            if (pValue is string) pSheet.Cell(iRow + 2, iColumn + 1).SetValue((string)pValue);
+                            else pSheet.Cell(iRow + 2, iColumn + 1).Value = pValue is DBNull ? null : pValue;
                         }
                     }
                     pWorkbook.SaveAs(pDialog.FileName);
