@@ -19,7 +19,7 @@ namespace BrivoLor.Tests
 {
     /// <summary>
     /// The viewers run as the user drives them, on small CP949 SAM files written here; run with
-    /// LANG=ko_KR.EUC-KR and a DISPLAY.
+    /// LANG=ko_KR.korean and a DISPLAY.
     /// </summary>
     public class NoticeTests : IDisposable
     {
@@ -99,7 +99,7 @@ namespace BrivoLor.Tests
             int w = strVersion == "091" ? 2 : 0;
             Write(strFile + ".1", Line(b보험 ? 68 : 67, strVersion));
             Write(strFile + ".2", Line(b보험 ? 2766 : 2652, Key(1), 38, "홍길동", 217, "000000012345"), Line(b보험 ? 2766 : 2652, Key(2), 38, "김철수"));
-            Write(strFile + ".3", Line(b보험 ? 2640 : 2529, Key(1, 1), 48, "이영희"), Line(b보험 ? 2640 : 2529, Key(2, 1), 48, "최지우"), Line(b보험 ? 2640 : 2529, Key(2, 2), 48, "박민수"));
+            Write(strFile + ".3", Line(b보험 ? 2640 : 2529, Key(1, 1), 48, "이영희"), Line(b보험 ? 2640 : 2529, Key(2, 1), 48, "최지우"), Line(b보험 ? 2640 : 2529, Key(2, 2), 48, "박똠수"));
             Write(strFile + ".4", Line(1990 + 2 * w, Key(1, 1), 50, "0001"), Line(1990 + 2 * w, Key(2, 2), 50, "0002"),
                 Line(1990 + 2 * w, Key(2, 2), 50, "0003", 68, new string('0', 6 + w) + "1500", 153 + w, "B0000003"));
             Write(strFile + ".5", Line(423, Key(1, 1)));
@@ -113,7 +113,7 @@ namespace BrivoLor.Tests
             Assert.Equal("김철수", Find(pForm, "_xtt2통보자").Text);
             Assert.Equal(new[] { 2, 0 }, new[] { Rows(pForm, 3), Rows(pForm, 5) });
             View(pForm, 3).FocusedRowHandle = 1;
-            Assert.Equal("박민수", Find(pForm, "_xtt3수진자성명").Text);
+            Assert.Equal("박똠수", Find(pForm, "_xtt3수진자성명").Text);
             Assert.Equal(new[] { 2, 1 }, new[] { Rows(pForm, 4), Rows(pForm, 6) });
             Assert.Equal("C0000001", Find(pForm, "_xtt6정산_코드").Text);
             View(pForm, 4).FocusedRowHandle = 1;
