@@ -1,7 +1,8 @@
 // Stands in for DevExpress.XtraGrid (DevExpress WinForms): the grid control shows its data source's rows
 // in a DataGridView (columns from the view's GridColumns or, with none, from the DataTable), and its
-// GridView keeps the focused row, which follows the user's moves and raises FocusedRowChanged, and
-// passes on the grid's double-clicks and keys.
+// GridView keeps the focused row, which follows the user's moves and the data source's current row
+// (shared through the form's BindingContext by the grids bound to it) and raises FocusedRowChanged,
+// and passes on the grid's double-clicks and keys.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,13 +21,10 @@ namespace DevExpress.XtraGrid
     {
         internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
         private object _pDataSource;
+        private CurrencyManager _pCurrency;
 
-        /// <summary>
-        /// Each grid keeps its own current row, also where grids share a data source.
-        /// </summary>
         public GridControl()
         {
-            BindingContext = new BindingContext();
             Controls.Add(Grid);
             Grid.CurrentCellChanged += (s, e) =>
             {
@@ -40,7 +38,7 @@ namespace DevExpress.XtraGrid
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
 
         /// <summary>
-        /// Binding keeps the focused row where it is, within the rows now there, or focuses the first.
+        /// Binding focuses the data source's current row, within the rows now there, or the first.
         /// </summary>
         public object DataSource
         {
@@ -66,8 +64,33 @@ namespace DevExpress.XtraGrid
                     }
                 }
                 Grid.DataSource = value;
+                if (_pCurrency != null) _pCurrency.PositionChanged -= Currency_PositionChanged;
+                _pCurrency = value == null || BindingContext == null ? null : (CurrencyManager)BindingContext[value];
+                if (_pCurrency != null) _pCurrency.PositionChanged += Currency_PositionChanged;
                 if (pView != null) pView.DataChanged();
             }
+        }
+
+        /// <summary>
+        /// The data source's current row in the form's BindingContext; null while unbound.
+        /// </summary>
+        internal CurrencyManager Currency
+        {
+            get { return _pCurrency; }
+        }
+
+        private void Currency_PositionChanged(object sender, EventArgs e)
+        {
+            if (MainView is GridView && _pCurrency.Count > 0) ((GridView)MainView).FocusedRowHandle = _pCurrency.Position;
+        }
+
+        /// <summary>
+        /// Focus passes on to the DataGridView, which takes the keys.
+        /// </summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            Grid.Focus();
         }
 
         internal IList Rows
@@ -77,6 +100,7 @@ namespace DevExpress.XtraGrid
 
         internal void ShowFocusedRow(int iRow)
         {
+            if (_pCurrency != null && iRow >= 0 && iRow < _pCurrency.Count) _pCurrency.Position = iRow;
             if (iRow >= 0 && iRow < Grid.Rows.Count && Grid.Columns.Count > 0)
                 Grid.CurrentCell = Grid.Rows[iRow].Cells[0];
         }
@@ -210,7 +234,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void DataChanged()
         {
             int iCount = GridControl.Rows == null ? 0 : GridControl.Rows.Count;
-            FocusedRowHandle = iCount == 0 ? int.MinValue : Math.Max(0, Math.Min(_iFocused, iCount - 1));
+            int iFocused = GridControl.Currency == null ? _iFocused : GridControl.Currency.Position;
+            FocusedRowHandle = iCount == 0 ? int.MinValue : Math.Max(0, Math.Min(iFocused, iCount - 1));
         }
     }
 

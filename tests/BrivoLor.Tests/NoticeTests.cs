@@ -112,7 +112,10 @@ namespace BrivoLor.Tests
             View(pForm, 2).FocusedRowHandle = 1;
             Assert.Equal("김철수", Find(pForm, "_xtt2통보자").Text);
             Assert.Equal(new[] { 2, 0 }, new[] { Rows(pForm, 3), Rows(pForm, 5) });
-            View(pForm, 3).FocusedRowHandle = 1;
+            // A row picked in a tab grid moves the statement grid, which fills the panel.
+            DataGridView pTabGrid = ((GridControl)Find(pForm, "gridControl30")).Controls.OfType<DataGridView>().Single();
+            pTabGrid.CurrentCell = pTabGrid.Rows[1].Cells[0];
+            Assert.Equal(1, View(pForm, 3).FocusedRowHandle);
             Assert.Equal("박똠수", Find(pForm, "_xtt3수진자성명").Text);
             Assert.Equal(new[] { 2, 1 }, new[] { Rows(pForm, 4), Rows(pForm, 6) });
             Assert.Equal("C0000001", Find(pForm, "_xtt6정산_코드").Text);
