@@ -51,6 +51,15 @@ namespace DevExpress.XtraEditors
         }
 
         public object StyleController { get; set; }
+
+        /// <summary>
+        /// Focus passes on to the inner control, which takes the keys.
+        /// </summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            Inner.Focus();
+        }
     }
 
     public class BaseEdit : BaseControl

@@ -105,6 +105,53 @@ namespace BPWebSelect.Tests
             Assert.False(pPopup.Visible);
         }
 
+        /// <summary>
+        /// Opens the popup as a dialog and, one step per timer tick of its own message loop, posts
+        /// each key (a Keys as WM_KEYDOWN and WM_KEYUP, a char as WM_CHAR) to the window that has
+        /// the keyboard focus, as the keyboard does, or waits up to 20 s for a Func&lt;bool&gt;; then
+        /// closes it if it is still open.
+        /// </summary>
+        static void PressKeys(frmWebProducts pPopup, params object[] pSteps)
+        {
+            Type tXplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            MethodInfo pFocus = tXplatUI.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            MethodInfo pPost = tXplatUI.GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).First(m => m.Name == "PostMessage");
+            int iStep = 0;
+            DateTime dtUntil = DateTime.MaxValue;
+            using (Timer pTimer = new Timer { Interval = 100 })
+            {
+                pTimer.Tick += (s, e) =>
+                {
+                    if (!pPopup.Visible) return;
+                    Func<bool> pReady = iStep < pSteps.Length ? pSteps[iStep] as Func<bool> : null;
+                    if (iStep == pSteps.Length) { pTimer.Stop(); pPopup.Close(); }
+                    else if (pReady == null)
+                    {
+                        foreach (int iMessage in pSteps[iStep] is char ? new[] { 0x0102 } : new[] { 0x0100, 0x0101 })
+                            pPost.Invoke(null, new object[] { pFocus.Invoke(null, null), Enum.ToObject(pPost.GetParameters()[1].ParameterType, iMessage), (IntPtr)Convert.ToInt32(pSteps[iStep]), IntPtr.Zero });
+                        iStep++;
+                    }
+                    else if (pReady() || DateTime.Now > dtUntil) { iStep++; dtUntil = DateTime.MaxValue; }
+                    else if (dtUntil == DateTime.MaxValue) dtUntil = DateTime.Now.AddSeconds(20);
+                };
+                pTimer.Start();
+                pPopup.ShowDialog();
+            }
+        }
+
+        [Fact]
+        public void KeysAloneSearchAndPickAProduct()
+        {
+            frmWebProducts pPopup = new frmWebProducts("튼");
+            WebProductEntity pPicked = null;
+            pPopup.SelectDataRowEvent += p => pPicked = p;
+            GridControl pGrid = WinFormsTest.Find<GridControl>(pPopup, "_gccList");
+
+            PressKeys(pPopup, Keys.F2, Keys.End, '튼', Keys.Enter, (Func<bool>)(() => pGrid.DataSource != null && pGrid.ContainsFocus), Keys.Down, Keys.Enter);
+
+            Assert.Equal("튼튼정500mg", pPicked?.PdtNm);
+        }
+
         [Fact]
         public void ThePopupClosesAfterATooShortSearch()
         {
