@@ -21,7 +21,6 @@ namespace DevExpress.XtraGrid
     {
         internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
         private object _pDataSource;
-        private CurrencyManager _pCurrency;
 
         public GridControl()
         {
@@ -64,9 +63,9 @@ namespace DevExpress.XtraGrid
                     }
                 }
                 Grid.DataSource = value;
-                if (_pCurrency != null) _pCurrency.PositionChanged -= Currency_PositionChanged;
-                _pCurrency = value == null || BindingContext == null ? null : (CurrencyManager)BindingContext[value];
-                if (_pCurrency != null) _pCurrency.PositionChanged += Currency_PositionChanged;
+                if (Currency != null) Currency.PositionChanged -= Currency_PositionChanged;
+                Currency = value == null || BindingContext == null ? null : (CurrencyManager)BindingContext[value];
+                if (Currency != null) Currency.PositionChanged += Currency_PositionChanged;
                 if (pView != null) pView.DataChanged();
             }
         }
@@ -74,14 +73,11 @@ namespace DevExpress.XtraGrid
         /// <summary>
         /// The data source's current row in the form's BindingContext; null while unbound.
         /// </summary>
-        internal CurrencyManager Currency
-        {
-            get { return _pCurrency; }
-        }
+        internal CurrencyManager Currency { get; private set; }
 
         private void Currency_PositionChanged(object sender, EventArgs e)
         {
-            if (MainView is GridView && _pCurrency.Count > 0) ((GridView)MainView).FocusedRowHandle = _pCurrency.Position;
+            if (MainView is GridView && Currency.Count > 0) ((GridView)MainView).FocusedRowHandle = Currency.Position;
         }
 
         /// <summary>
@@ -100,7 +96,7 @@ namespace DevExpress.XtraGrid
 
         internal void ShowFocusedRow(int iRow)
         {
-            if (_pCurrency != null && iRow >= 0 && iRow < _pCurrency.Count) _pCurrency.Position = iRow;
+            if (Currency != null && iRow >= 0 && iRow < Currency.Count) Currency.Position = iRow;
             if (iRow >= 0 && iRow < Grid.Rows.Count && Grid.Columns.Count > 0)
                 Grid.CurrentCell = Grid.Rows[iRow].Cells[0];
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -108,8 +109,8 @@ namespace BPWebSelect.Tests
         /// <summary>
         /// Opens the popup as a dialog and, one step per timer tick of its own message loop, posts
         /// each key (a Keys as WM_KEYDOWN and WM_KEYUP, a char as WM_CHAR) to the window that has
-        /// the keyboard focus, as the keyboard does, or waits up to 20 s for a Func&lt;bool&gt;; then
-        /// closes it if it is still open.
+        /// the keyboard focus, as the keyboard does, or waits for a Func&lt;bool&gt; (all within 20 s);
+        /// then closes it if it is still open.
         /// </summary>
         static void PressKeys(frmWebProducts pPopup, params object[] pSteps)
         {
@@ -117,22 +118,18 @@ namespace BPWebSelect.Tests
             MethodInfo pFocus = tXplatUI.GetMethod("GetFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
             MethodInfo pPost = tXplatUI.GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).First(m => m.Name == "PostMessage");
             int iStep = 0;
-            DateTime dtUntil = DateTime.MaxValue;
+            DateTime dtUntil = DateTime.Now.AddSeconds(20);
             using (Timer pTimer = new Timer { Interval = 100 })
             {
                 pTimer.Tick += (s, e) =>
                 {
                     if (!pPopup.Visible) return;
-                    Func<bool> pReady = iStep < pSteps.Length ? pSteps[iStep] as Func<bool> : null;
-                    if (iStep == pSteps.Length) { pTimer.Stop(); pPopup.Close(); }
-                    else if (pReady == null)
-                    {
-                        foreach (int iMessage in pSteps[iStep] is char ? new[] { 0x0102 } : new[] { 0x0100, 0x0101 })
-                            pPost.Invoke(null, new object[] { pFocus.Invoke(null, null), Enum.ToObject(pPost.GetParameters()[1].ParameterType, iMessage), (IntPtr)Convert.ToInt32(pSteps[iStep]), IntPtr.Zero });
-                        iStep++;
-                    }
-                    else if (pReady() || DateTime.Now > dtUntil) { iStep++; dtUntil = DateTime.MaxValue; }
-                    else if (dtUntil == DateTime.MaxValue) dtUntil = DateTime.Now.AddSeconds(20);
+                    if (iStep == pSteps.Length) { pTimer.Stop(); pPopup.Close(); return; }
+                    Func<bool> pReady = pSteps[iStep] as Func<bool>;
+                    if (pReady != null) { if (pReady() || DateTime.Now > dtUntil) iStep++; return; }
+                    foreach (int iMessage in pSteps[iStep] is char ? new[] { 0x0102 } : new[] { 0x0100, 0x0101 })
+                        pPost.Invoke(null, new object[] { pFocus.Invoke(null, null), Enum.ToObject(pPost.GetParameters()[1].ParameterType, iMessage), (IntPtr)Convert.ToInt32(pSteps[iStep]), IntPtr.Zero });
+                    iStep++;
                 };
                 pTimer.Start();
                 pPopup.ShowDialog();
@@ -157,7 +154,7 @@ namespace BPWebSelect.Tests
         {
             frmWebProducts pEmpty = new frmWebProducts(string.Empty);
             frmWebProducts pPopup = new frmWebProducts("맑은");
-            System.Collections.Generic.List<bool> pRefused = new System.Collections.Generic.List<bool>();
+            List<bool> pRefused = new List<bool>();
             WebProductEntity pPicked = null;
             pPopup.SelectDataRowEvent += p => pPicked = p;
             foreach (frmWebProducts pForm in new[] { pEmpty, pPopup })
