@@ -38,6 +38,7 @@ namespace TalnoLio.Data.GalvoNo
                     // not fill both placeholders in the query below.
                     arrayParam = new IDataParameter[] {
 					    new OleDbParameter("@상품코드", OleDbType.VarChar,  10),
+					    new OleDbParameter("@상품코드2", OleDbType.VarChar,  10) { Value = str상품코드 },
 				    };
                 }
 
