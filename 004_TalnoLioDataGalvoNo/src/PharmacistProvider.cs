@@ -249,8 +249,8 @@ namespace TalnoLio.Data.GalvoNo
 				parameters[1].Value		= pPharmacistEntity.약사주민번호	;
 				parameters[2].Value		= pPharmacistEntity.약사명		;
 				parameters[3].Value		= pPharmacistEntity.비고			;
-				parameters[4].Value		= pPharmacistEntity.UP_Date		;
-				parameters[5].Value		= pPharmacistEntity.DEL_Date		;
+				parameters[4].Value		= pPharmacistEntity.UP_Date == DateTime.MinValue ? (object)DBNull.Value : pPharmacistEntity.UP_Date		;
+				parameters[5].Value		= pPharmacistEntity.DEL_Date == DateTime.MinValue ? (object)DBNull.Value : pPharmacistEntity.DEL_Date		;
 				parameters[6].Value		= pPharmacistEntity.Del_Chk		;
 				parameters[7].Value		= pPharmacistEntity.패스워드		;
 				parameters[8].Value		= pPharmacistEntity.로그인권한		;
@@ -373,8 +373,8 @@ namespace TalnoLio.Data.GalvoNo
 				parameters[0].Value		= pPharmacistEntity.약사주민번호	;
 				parameters[1].Value		= pPharmacistEntity.약사명		;
 				parameters[2].Value		= pPharmacistEntity.비고			;
-				parameters[3].Value		= pPharmacistEntity.UP_Date		;
-				parameters[4].Value		= pPharmacistEntity.DEL_Date		;
+				parameters[3].Value		= pPharmacistEntity.UP_Date == DateTime.MinValue ? (object)DBNull.Value : pPharmacistEntity.UP_Date		;
+				parameters[4].Value		= pPharmacistEntity.DEL_Date == DateTime.MinValue ? (object)DBNull.Value : pPharmacistEntity.DEL_Date		;
 				parameters[5].Value		= pPharmacistEntity.Del_Chk		;
 				parameters[6].Value		= pPharmacistEntity.패스워드		;
 				parameters[7].Value		= pPharmacistEntity.로그인권한		;

@@ -30,6 +30,9 @@ namespace TalnoLio.Tests
             pAdded.약사명 = "이약사";
             Assert.Equal("이약사", pBusiness.GetEntity(pBusiness.Update(pAdded).Rows[0]).약사명);
 
+            PharmacistEntity pActive = pBusiness.GetEntity(pBusiness.Search("0007").Rows[0]);
+            Assert.IsType<DBNull>(pBusiness.Update(pActive).Rows[0]["DEL_Date"]);
+
             pBusiness.Delete("0007");
             Assert.Empty(pBusiness.Search("0007").Rows);
             Assert.Equal("0008", pBusiness.List().Rows.Cast<DataRow>().Single()["약사코드"]);
