@@ -63,9 +63,9 @@ namespace BrivoLor
             this._lci4공란_정산_상한가.TextToControlDistance = 5;
             // _lcg바닥
             this._lcg바닥.CustomizationFormText = "layoutControlGroup1";
-            ((DevExpress.XtraLayout.LayoutGroup)this._lcg바닥).EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraLayout.LayoutGroup)this._lcg바닥).GroupBordersVisible = false;
-            ((DevExpress.XtraLayout.LayoutGroup)this._lcg바닥).Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this._lcg바닥.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this._lcg바닥.GroupBordersVisible = false;
+            this._lcg바닥.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.tabbedControlGroup1,
             this.layoutControlItem17,
             this.emptySpaceItem24});
@@ -78,10 +78,10 @@ namespace BrivoLor
             this.tabbedControlGroup1.CustomizationFormText = "tabbedControlGroup1";
             this.tabbedControlGroup1.Location = new System.Drawing.Point(0, 26);
             this.tabbedControlGroup1.Name = "tabbedControlGroup1";
-            ((DevExpress.XtraLayout.TabbedGroup)this.tabbedControlGroup1).SelectedTabPage = this._lcg전체;
-            ((DevExpress.XtraLayout.TabbedGroup)this.tabbedControlGroup1).SelectedTabPageIndex = 0;
+            this.tabbedControlGroup1.SelectedTabPage = this._lcg전체;
+            this.tabbedControlGroup1.SelectedTabPageIndex = 0;
             this.tabbedControlGroup1.Size = new System.Drawing.Size(947, 1500);
-            ((DevExpress.XtraLayout.TabbedGroup)this.tabbedControlGroup1).TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.tabbedControlGroup1.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this._lcg전체,
             this._lcgF040_1,
             this._lcgF040_2,
@@ -92,7 +92,7 @@ namespace BrivoLor
             this.tabbedControlGroup1.Text = "tabbedControlGroup1";
             // _lcg전체
             this._lcg전체.CustomizationFormText = "전체";
-            ((DevExpress.XtraLayout.LayoutGroup)this._lcg전체).Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this._lcg전체.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem1,
             this.layoutControlItem6,
             this.layoutControlItem3,
@@ -194,7 +194,7 @@ namespace BrivoLor
             this.emptySpaceItem2.TextSize = new System.Drawing.Size(0, 0);
             // _lcgF040_1
             this._lcgF040_1.CustomizationFormText = "F040.1";
-            ((DevExpress.XtraLayout.LayoutGroup)this._lcgF040_1).Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this._lcgF040_1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem7,
             this._lci1서식버전,
             this._lci1정산심사차수,
@@ -379,7 +379,7 @@ namespace BrivoLor
             this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
             // _lcgF040_2
             this._lcgF040_2.CustomizationFormText = "F040.2";
-            ((DevExpress.XtraLayout.LayoutGroup)this._lcgF040_2).Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this._lcgF040_2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlGroup5,
             this.layoutControlGroup1,
             this.layoutControlGroup2,
@@ -394,7 +394,7 @@ namespace BrivoLor
             this._lcgF040_2.Text = "F040.2";
             // layoutControlGroup5
             this.layoutControlGroup5.CustomizationFormText = "layoutControlGroup5";
-            ((DevExpress.XtraLayout.LayoutGroup)this.layoutControlGroup5).Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroup5.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this._lci2정산심사차수,
             this._lci2정산통보일자,
             this._lci2접수번호,
@@ -566,7 +566,7 @@ namespace BrivoLor
             this.emptySpaceItem3.TextSize = new System.Drawing.Size(0, 0);
             // layoutControlGroup1
             this.layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
-            ((DevExpress.XtraLayout.LayoutGroup)this.layoutControlGroup1).Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this._lci2이전_본인부담환급금합계,
             this._lci2이전_보훈본인부담환급금합계,
             this._lci2이전_백대백미만본인부담환급금합계,

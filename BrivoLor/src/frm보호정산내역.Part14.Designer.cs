@@ -13,9 +13,9 @@ namespace BrivoLor
 
         private void InitializeComponentPart14()
         {
-            ((DevExpress.XtraEditors.TextEdit)_xit3정산_백대백미만보훈청구액).Properties.Mask.EditMask = "n0";
-            ((DevExpress.XtraEditors.TextEdit)_xit3정산_백대백미만보훈청구액).Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            ((DevExpress.XtraEditors.TextEdit)_xit3정산_백대백미만보훈청구액).Properties.Mask.UseMaskAsDisplayFormat = true;
+            _xit3정산_백대백미만보훈청구액.Properties.Mask.EditMask = "n0";
+            _xit3정산_백대백미만보훈청구액.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            _xit3정산_백대백미만보훈청구액.Properties.Mask.UseMaskAsDisplayFormat = true;
             _xit3정산_백대백미만보훈청구액.Size = new System.Drawing.Size(77, 21);
             _xit3정산_백대백미만보훈청구액.StyleController = _lccInformation;
             _xit3정산_백대백미만보훈청구액.TabIndex = 86;

@@ -45,16 +45,16 @@ namespace BrivoLor
       this.layoutControlGroup4.CustomizationFormText = " ";
       this.layoutControlGroup4.Items.AddRange(new BaseLayoutItem[10]
       {
-        (BaseLayoutItem) this._lci4항번호,
-        (BaseLayoutItem) this._lci4명세서일련번호,
-        (BaseLayoutItem) this._lci4정산일련번호,
-        (BaseLayoutItem) this._lci4정산연번,
-        (BaseLayoutItem) this._lci4청구서일련번호,
-        (BaseLayoutItem) this._lci4접수번호,
-        (BaseLayoutItem) this._lci4정산통보일자,
-        (BaseLayoutItem) this._lci4정산통보번호,
-        (BaseLayoutItem) this._lci4줄번호,
-        (BaseLayoutItem) this.emptySpaceItem8
+        this._lci4항번호,
+        this._lci4명세서일련번호,
+        this._lci4정산일련번호,
+        this._lci4정산연번,
+        this._lci4청구서일련번호,
+        this._lci4접수번호,
+        this._lci4정산통보일자,
+        this._lci4정산통보번호,
+        this._lci4줄번호,
+        this.emptySpaceItem8
       });
       this.layoutControlGroup4.Location = new Point(0, 264);
       this.layoutControlGroup4.Name = "layoutControlGroup4";
@@ -160,18 +160,18 @@ namespace BrivoLor
       this.layoutControlGroup5.CustomizationFormText = "이전심사결정사항";
       this.layoutControlGroup5.Items.AddRange(new BaseLayoutItem[12]
       {
-        (BaseLayoutItem) this._lci4이전_조정사유,
-        (BaseLayoutItem) this._lci4이전_관련근거,
-        (BaseLayoutItem) this._lci4이전_인정금액,
-        (BaseLayoutItem) this._lci4이전_조정금액,
-        (BaseLayoutItem) this._lci4이전_일회투약인정량,
-        (BaseLayoutItem) this._lci4이전_총투인정횟수,
-        (BaseLayoutItem) this._lci4이전_일투인정횟수,
-        (BaseLayoutItem) this._lci4이전_단가,
-        (BaseLayoutItem) this._lci4이전_코드,
-        (BaseLayoutItem) this._lci4이전_I_II구분,
-        (BaseLayoutItem) this._lci4이전_조정상세사유,
-        (BaseLayoutItem) this.emptySpaceItem7
+        this._lci4이전_조정사유,
+        this._lci4이전_관련근거,
+        this._lci4이전_인정금액,
+        this._lci4이전_조정금액,
+        this._lci4이전_일회투약인정량,
+        this._lci4이전_총투인정횟수,
+        this._lci4이전_일투인정횟수,
+        this._lci4이전_단가,
+        this._lci4이전_코드,
+        this._lci4이전_I_II구분,
+        this._lci4이전_조정상세사유,
+        this.emptySpaceItem7
       });
       this.layoutControlGroup5.Location = new Point(323, 264);
       this.layoutControlGroup5.Name = "layoutControlGroup5";
@@ -297,17 +297,17 @@ namespace BrivoLor
       this.layoutControlGroup6.CustomizationFormText = "정산심사결정사항";
       this.layoutControlGroup6.Items.AddRange(new BaseLayoutItem[11]
       {
-        (BaseLayoutItem) this._lci4정산_인정사유,
-        (BaseLayoutItem) this._lci4정산_조정상세사유,
-        (BaseLayoutItem) this._lci4정산_코드,
-        (BaseLayoutItem) this._lci4정산_단가,
-        (BaseLayoutItem) this._lci4정산_일투인정횟수,
-        (BaseLayoutItem) this._lci4정산_총투인정횟수,
-        (BaseLayoutItem) this._lci4정산_일회투약인정량,
-        (BaseLayoutItem) this._lci4정산_조정금액,
-        (BaseLayoutItem) this._lci4정산_인정금액,
-        (BaseLayoutItem) this._lci4정산_비고,
-        (BaseLayoutItem) this.emptySpaceItem6
+        this._lci4정산_인정사유,
+        this._lci4정산_조정상세사유,
+        this._lci4정산_코드,
+        this._lci4정산_단가,
+        this._lci4정산_일투인정횟수,
+        this._lci4정산_총투인정횟수,
+        this._lci4정산_일회투약인정량,
+        this._lci4정산_조정금액,
+        this._lci4정산_인정금액,
+        this._lci4정산_비고,
+        this.emptySpaceItem6
       });
       this.layoutControlGroup6.Location = new Point(623, 264);
       this.layoutControlGroup6.Name = "layoutControlGroup6";
@@ -434,21 +434,21 @@ namespace BrivoLor
       this._lcgF050_5.CustomizationFormText = "F050.5";
       this._lcgF050_5.Items.AddRange(new BaseLayoutItem[15]
       {
-        (BaseLayoutItem) this.layoutControlItem11,
-        (BaseLayoutItem) this._lci5정산통보번호,
-        (BaseLayoutItem) this._lci5정산통보일자,
-        (BaseLayoutItem) this._lci5접수번호,
-        (BaseLayoutItem) this._lci5청구서일련번호,
-        (BaseLayoutItem) this._lci5정산연번,
-        (BaseLayoutItem) this._lci5정산일련번호,
-        (BaseLayoutItem) this._lci5명일련번호,
-        (BaseLayoutItem) this._lci5줄번호,
-        (BaseLayoutItem) this._lci5수탁기관기호,
-        (BaseLayoutItem) this._lci5위탁검사직접지급금,
-        (BaseLayoutItem) this._lci5처리코드,
-        (BaseLayoutItem) this._lci5비고,
-        (BaseLayoutItem) this.emptySpaceItem19,
-        (BaseLayoutItem) this.layoutControlItem15
+        this.layoutControlItem11,
+        this._lci5정산통보번호,
+        this._lci5정산통보일자,
+        this._lci5접수번호,
+        this._lci5청구서일련번호,
+        this._lci5정산연번,
+        this._lci5정산일련번호,
+        this._lci5명일련번호,
+        this._lci5줄번호,
+        this._lci5수탁기관기호,
+        this._lci5위탁검사직접지급금,
+        this._lci5처리코드,
+        this._lci5비고,
+        this.emptySpaceItem19,
+        this.layoutControlItem15
       });
       this._lcgF050_5.Location = new Point(0, 0);
       this._lcgF050_5.Name = "_lcgF050_5";
