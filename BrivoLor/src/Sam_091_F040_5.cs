@@ -72,36 +72,36 @@ namespace BrivoLor
         /// </summary>
         private DataTable Mapping_091_F040_5(DataTable pDataTable, String line)
         {
-            F040_5 row = new F040_5();
-            row.정산심사차수 = YSFun.SamFile(line, 1, 8);
-            row.정산통보일자 = YSFun.SamFile(line, 9, 8);
-            row.접수번호 = YSFun.SamFile(line, 17, 7);
-            row.청구서일련번호 = YSFun.SamFile(line, 24, 3);
-            row.정산연번 = YSFun.SamFile(line, 27, 10);
-            row.정산일련번호 = YSFun.SamFile(line, 37, 6);
-            row.명일련번호 = YSFun.SamFile(line, 43, 5);
-            row.줄번호 = YSFun.SamFile(line, 48, 4).YSToInt32();
-            row.수탁기관기호 = YSFun.SamFile(line, 52, 8);
+            F040_5 pF040_5 = new F040_5();
+            pF040_5.정산심사차수 = YSFun.SamFile(line, 1, 8);
+            pF040_5.정산통보일자 = YSFun.SamFile(line, 9, 8);
+            pF040_5.접수번호 = YSFun.SamFile(line, 17, 7);
+            pF040_5.청구서일련번호 = YSFun.SamFile(line, 24, 3);
+            pF040_5.정산연번 = YSFun.SamFile(line, 27, 10);
+            pF040_5.정산일련번호 = YSFun.SamFile(line, 37, 6);
+            pF040_5.명일련번호 = YSFun.SamFile(line, 43, 5);
+            pF040_5.줄번호 = YSFun.SamFile(line, 48, 4).YSToInt32();
+            pF040_5.수탁기관기호 = YSFun.SamFile(line, 52, 8);
             // The 12-character payment amount is converted to int, so the column type in
             // DataTableCreate has to stay int.
-            row.위탁검사직접지급금 = YSFun.SamFile(line, 60, 12).YSToInt32();
-            row.처리코드 = YSFun.SamFile(line, 72, 2);
+            pF040_5.위탁검사직접지급금 = YSFun.SamFile(line, 60, 12).YSToInt32();
+            pF040_5.처리코드 = YSFun.SamFile(line, 72, 2);
             // Remarks take 350 characters, so a full line is 423 characters long.
-            row.비고 = YSFun.SamFile(line, 74, 350);
+            pF040_5.비고 = YSFun.SamFile(line, 74, 350);
 
             DataRow newRow = pDataTable.NewRow();
-            newRow["정산심사차수"] = row.정산심사차수;
-            newRow["정산통보일자"] = row.정산통보일자;
-            newRow["접수번호"] = row.접수번호;
-            newRow["청구서일련번호"] = row.청구서일련번호;
-            newRow["정산연번"] = row.정산연번;
-            newRow["정산일련번호"] = row.정산일련번호;
-            newRow["명일련번호"] = row.명일련번호;
-            newRow["줄번호"] = row.줄번호;
-            newRow["수탁기관기호"] = row.수탁기관기호;
-            newRow["위탁검사직접지급금"] = row.위탁검사직접지급금;
-            newRow["처리코드"] = row.처리코드;
-            newRow["비고"] = row.비고;
+            newRow["정산심사차수"] = pF040_5.정산심사차수;
+            newRow["정산통보일자"] = pF040_5.정산통보일자;
+            newRow["접수번호"] = pF040_5.접수번호;
+            newRow["청구서일련번호"] = pF040_5.청구서일련번호;
+            newRow["정산연번"] = pF040_5.정산연번;
+            newRow["정산일련번호"] = pF040_5.정산일련번호;
+            newRow["명일련번호"] = pF040_5.명일련번호;
+            newRow["줄번호"] = pF040_5.줄번호;
+            newRow["수탁기관기호"] = pF040_5.수탁기관기호;
+            newRow["위탁검사직접지급금"] = pF040_5.위탁검사직접지급금;
+            newRow["처리코드"] = pF040_5.처리코드;
+            newRow["비고"] = pF040_5.비고;
             pDataTable.Rows.Add(newRow);
             return pDataTable;
         }

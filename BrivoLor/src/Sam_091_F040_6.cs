@@ -99,67 +99,67 @@ namespace BrivoLor
         /// </summary>
         private DataTable Mapping_091_F040_6(DataTable pDataTable, String line)
         {
-            F040_6 row = new F040_6();
-            row.정산심사차수 = YSFun.SamFile(line, 1, 8);
-            row.정산통보일자 = YSFun.SamFile(line, 9, 8);
-            row.접수번호 = YSFun.SamFile(line, 17, 7);
-            row.청구서일련번호 = YSFun.SamFile(line, 24, 3);
-            row.정산연번 = YSFun.SamFile(line, 27, 10);
-            row.정산일련번호 = YSFun.SamFile(line, 37, 6);
-            row.명세서일련번호 = YSFun.SamFile(line, 43, 5);
-            row.줄번호 = YSFun.SamFile(line, 48, 4).YSToInt32();
+            F040_6 pF040_6 = new F040_6();
+            pF040_6.정산심사차수 = YSFun.SamFile(line, 1, 8);
+            pF040_6.정산통보일자 = YSFun.SamFile(line, 9, 8);
+            pF040_6.접수번호 = YSFun.SamFile(line, 17, 7);
+            pF040_6.청구서일련번호 = YSFun.SamFile(line, 24, 3);
+            pF040_6.정산연번 = YSFun.SamFile(line, 27, 10);
+            pF040_6.정산일련번호 = YSFun.SamFile(line, 37, 6);
+            pF040_6.명세서일련번호 = YSFun.SamFile(line, 43, 5);
+            pF040_6.줄번호 = YSFun.SamFile(line, 48, 4).YSToInt32();
             // The change reason here is 3 characters wide, while the adjustment reason in the
             // F040.4 layout is 2.
-            row.이전_본인부담률변경사유 = YSFun.SamFile(line, 52, 3);
-            row.이전_항번호 = YSFun.SamFile(line, 55, 2);
-            row.이전_코드 = YSFun.SamFile(line, 57, 9);
-            row.이전_단가 = YSFun.SamFileDouble(line, 66, 12, 10, 2).YSToDouble();
+            pF040_6.이전_본인부담률변경사유 = YSFun.SamFile(line, 52, 3);
+            pF040_6.이전_항번호 = YSFun.SamFile(line, 55, 2);
+            pF040_6.이전_코드 = YSFun.SamFile(line, 57, 9);
+            pF040_6.이전_단가 = YSFun.SamFileDouble(line, 66, 12, 10, 2).YSToDouble();
             // In this layout the single-dose amount comes before the daily count, the reverse of
             // F040.4, so the offsets cannot be copied between the two files.
-            row.이전_일회투약변경인정량 = YSFun.SamFileDouble(line, 78, 9, 5, 4).YSToDouble();
-            row.이전_일투변경인정횟수 = YSFun.SamFileDouble(line, 87, 7, 5, 2).YSToDouble();
-            row.이전_총투변경인정횟수 = YSFun.SamFile(line, 94, 3).YSToInt32();
-            row.이전_본인부담률변경인정금액 = YSFun.SamFile(line, 97, 10).YSToInt32();
-            row.정산_본인부담률변경사유 = YSFun.SamFile(line, 107, 3);
-            row.정산_항번호 = YSFun.SamFile(line, 110, 2);
-            row.정산_코드 = YSFun.SamFile(line, 112, 9);
+            pF040_6.이전_일회투약변경인정량 = YSFun.SamFileDouble(line, 78, 9, 5, 4).YSToDouble();
+            pF040_6.이전_일투변경인정횟수 = YSFun.SamFileDouble(line, 87, 7, 5, 2).YSToDouble();
+            pF040_6.이전_총투변경인정횟수 = YSFun.SamFile(line, 94, 3).YSToInt32();
+            pF040_6.이전_본인부담률변경인정금액 = YSFun.SamFile(line, 97, 10).YSToInt32();
+            pF040_6.정산_본인부담률변경사유 = YSFun.SamFile(line, 107, 3);
+            pF040_6.정산_항번호 = YSFun.SamFile(line, 110, 2);
+            pF040_6.정산_코드 = YSFun.SamFile(line, 112, 9);
             // The price is read with 10 integer and 2 fractional digits from a 12-character field,
             // the same shape as the before price at 66.
-            row.정산_단가 = YSFun.SamFileDouble(line, 121, 12, 10, 2).YSToDouble();
-            row.정산_일회투약변경인정량 = YSFun.SamFileDouble(line, 133, 9, 5, 4).YSToDouble();
-            row.정산_일투변경인정횟수 = YSFun.SamFileDouble(line, 142, 7, 5, 2).YSToDouble();
-            row.정산_총투변경인정횟수 = YSFun.SamFile(line, 149, 3).YSToInt32();
-            row.정산_본인부담률변경인정금액 = YSFun.SamFile(line, 152, 10).YSToInt32();
+            pF040_6.정산_단가 = YSFun.SamFileDouble(line, 121, 12, 10, 2).YSToDouble();
+            pF040_6.정산_일회투약변경인정량 = YSFun.SamFileDouble(line, 133, 9, 5, 4).YSToDouble();
+            pF040_6.정산_일투변경인정횟수 = YSFun.SamFileDouble(line, 142, 7, 5, 2).YSToDouble();
+            pF040_6.정산_총투변경인정횟수 = YSFun.SamFile(line, 149, 3).YSToInt32();
+            pF040_6.정산_본인부담률변경인정금액 = YSFun.SamFile(line, 152, 10).YSToInt32();
             // Remarks start at 162 and take 1750 characters, so a full line is 1911 characters
             // long.
-            row.비고 = YSFun.SamFile(line, 162, 1750);
+            pF040_6.비고 = YSFun.SamFile(line, 162, 1750);
 
             DataRow newRow = pDataTable.NewRow();
-            newRow["정산심사차수"] = row.정산심사차수;
-            newRow["정산통보일자"] = row.정산통보일자;
-            newRow["접수번호"] = row.접수번호;
-            newRow["청구서일련번호"] = row.청구서일련번호;
-            newRow["정산연번"] = row.정산연번;
-            newRow["정산일련번호"] = row.정산일련번호;
-            newRow["명세서일련번호"] = row.명세서일련번호;
-            newRow["줄번호"] = row.줄번호;
-            newRow["이전_본인부담률변경사유"] = row.이전_본인부담률변경사유;
-            newRow["이전_항번호"] = row.이전_항번호;
-            newRow["이전_코드"] = row.이전_코드;
-            newRow["이전_단가"] = row.이전_단가;
-            newRow["이전_일회투약변경인정량"] = row.이전_일회투약변경인정량;
-            newRow["이전_일투변경인정횟수"] = row.이전_일투변경인정횟수;
-            newRow["이전_총투변경인정횟수"] = row.이전_총투변경인정횟수;
-            newRow["이전_본인부담률변경인정금액"] = row.이전_본인부담률변경인정금액;
-            newRow["정산_본인부담률변경사유"] = row.정산_본인부담률변경사유;
-            newRow["정산_항번호"] = row.정산_항번호;
-            newRow["정산_코드"] = row.정산_코드;
-            newRow["정산_단가"] = row.정산_단가;
-            newRow["정산_일회투약변경인정량"] = row.정산_일회투약변경인정량;
-            newRow["정산_일투변경인정횟수"] = row.정산_일투변경인정횟수;
-            newRow["정산_총투변경인정횟수"] = row.정산_총투변경인정횟수;
-            newRow["정산_본인부담률변경인정금액"] = row.정산_본인부담률변경인정금액;
-            newRow["비고"] = row.비고;
+            newRow["정산심사차수"] = pF040_6.정산심사차수;
+            newRow["정산통보일자"] = pF040_6.정산통보일자;
+            newRow["접수번호"] = pF040_6.접수번호;
+            newRow["청구서일련번호"] = pF040_6.청구서일련번호;
+            newRow["정산연번"] = pF040_6.정산연번;
+            newRow["정산일련번호"] = pF040_6.정산일련번호;
+            newRow["명세서일련번호"] = pF040_6.명세서일련번호;
+            newRow["줄번호"] = pF040_6.줄번호;
+            newRow["이전_본인부담률변경사유"] = pF040_6.이전_본인부담률변경사유;
+            newRow["이전_항번호"] = pF040_6.이전_항번호;
+            newRow["이전_코드"] = pF040_6.이전_코드;
+            newRow["이전_단가"] = pF040_6.이전_단가;
+            newRow["이전_일회투약변경인정량"] = pF040_6.이전_일회투약변경인정량;
+            newRow["이전_일투변경인정횟수"] = pF040_6.이전_일투변경인정횟수;
+            newRow["이전_총투변경인정횟수"] = pF040_6.이전_총투변경인정횟수;
+            newRow["이전_본인부담률변경인정금액"] = pF040_6.이전_본인부담률변경인정금액;
+            newRow["정산_본인부담률변경사유"] = pF040_6.정산_본인부담률변경사유;
+            newRow["정산_항번호"] = pF040_6.정산_항번호;
+            newRow["정산_코드"] = pF040_6.정산_코드;
+            newRow["정산_단가"] = pF040_6.정산_단가;
+            newRow["정산_일회투약변경인정량"] = pF040_6.정산_일회투약변경인정량;
+            newRow["정산_일투변경인정횟수"] = pF040_6.정산_일투변경인정횟수;
+            newRow["정산_총투변경인정횟수"] = pF040_6.정산_총투변경인정횟수;
+            newRow["정산_본인부담률변경인정금액"] = pF040_6.정산_본인부담률변경인정금액;
+            newRow["비고"] = pF040_6.비고;
             pDataTable.Rows.Add(newRow);
             return pDataTable;
         }

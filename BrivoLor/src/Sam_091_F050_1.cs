@@ -71,37 +71,37 @@ namespace BrivoLor
         /// </summary>
         private DataTable Mapping_091_F050_1(DataTable pDataTable, String line)
         {
-            F050_1 row = new F050_1();
-            row.서식버전 = YSFun.SamFile(line, 1, 3);
-            row.정산통보번호 = YSFun.SamFile(line, 4, 8);
+            F050_1 pF050_1 = new F050_1();
+            pF050_1.서식버전 = YSFun.SamFile(line, 1, 3);
+            pF050_1.정산통보번호 = YSFun.SamFile(line, 4, 8);
             // In this layout the notice date starts at 12, after the 3-character form version and
             // the 8-character notice number.
-            row.정산통보일자 = YSFun.SamFile(line, 12, 8);
-            row.접수번호 = YSFun.SamFile(line, 20, 7);
-            row.청구서일련번호 = YSFun.SamFile(line, 27, 3);
-            row.서식번호 = YSFun.SamFile(line, 30, 4);
-            row.의료급여기관기호 = YSFun.SamFile(line, 34, 8);
-            row.지원 = YSFun.SamFile(line, 42, 2);
+            pF050_1.정산통보일자 = YSFun.SamFile(line, 12, 8);
+            pF050_1.접수번호 = YSFun.SamFile(line, 20, 7);
+            pF050_1.청구서일련번호 = YSFun.SamFile(line, 27, 3);
+            pF050_1.서식번호 = YSFun.SamFile(line, 30, 4);
+            pF050_1.의료급여기관기호 = YSFun.SamFile(line, 34, 8);
+            pF050_1.지원 = YSFun.SamFile(line, 42, 2);
             // The review round is stored as an 8-character string without conversion, like every
             // other field in this file.
-            row.심사차수 = YSFun.SamFile(line, 44, 8);
-            row.청구번호 = YSFun.SamFile(line, 52, 10);
-            row.묶음번호 = YSFun.SamFile(line, 62, 5);
-            row.청구단위구분 = YSFun.SamFile(line, 67, 1);
+            pF050_1.심사차수 = YSFun.SamFile(line, 44, 8);
+            pF050_1.청구번호 = YSFun.SamFile(line, 52, 10);
+            pF050_1.묶음번호 = YSFun.SamFile(line, 62, 5);
+            pF050_1.청구단위구분 = YSFun.SamFile(line, 67, 1);
 
             DataRow newRow = pDataTable.NewRow();
-            newRow["서식버전"] = row.서식버전;
-            newRow["정산통보번호"] = row.정산통보번호;
-            newRow["정산통보일자"] = row.정산통보일자;
-            newRow["접수번호"] = row.접수번호;
-            newRow["청구서일련번호"] = row.청구서일련번호;
-            newRow["서식번호"] = row.서식번호;
-            newRow["의료급여기관기호"] = row.의료급여기관기호;
-            newRow["지원"] = row.지원;
-            newRow["심사차수"] = row.심사차수;
-            newRow["청구번호"] = row.청구번호;
-            newRow["묶음번호"] = row.묶음번호;
-            newRow["청구단위구분"] = row.청구단위구분;
+            newRow["서식버전"] = pF050_1.서식버전;
+            newRow["정산통보번호"] = pF050_1.정산통보번호;
+            newRow["정산통보일자"] = pF050_1.정산통보일자;
+            newRow["접수번호"] = pF050_1.접수번호;
+            newRow["청구서일련번호"] = pF050_1.청구서일련번호;
+            newRow["서식번호"] = pF050_1.서식번호;
+            newRow["의료급여기관기호"] = pF050_1.의료급여기관기호;
+            newRow["지원"] = pF050_1.지원;
+            newRow["심사차수"] = pF050_1.심사차수;
+            newRow["청구번호"] = pF050_1.청구번호;
+            newRow["묶음번호"] = pF050_1.묶음번호;
+            newRow["청구단위구분"] = pF050_1.청구단위구분;
             pDataTable.Rows.Add(newRow);
             return pDataTable;
         }

@@ -70,36 +70,36 @@ namespace BrivoLor
         private DataTable Mapping_091_F050_5(DataTable pDataTable, string line)
         {
 
-            F050_5 fb1 = new F050_5();
-            fb1.정산통보번호 = YSFun.SamFile(line, 1, 8);
-            fb1.정산통보일자 = YSFun.SamFile(line, 9, 8);
-            fb1.접수번호 = YSFun.SamFile(line, 17, 7);
-            fb1.청구서일련번호 = YSFun.SamFile(line, 24, 3);
-            fb1.정산연번 = YSFun.SamFile(line, 27, 10);
-            fb1.정산일련번호 = YSFun.SamFile(line, 37, 6);
-            fb1.명일련번호 = YSFun.SamFile(line, 43, 5);
-            fb1.줄번호 = YSFun.SamFile(line, 48, 4).YSToInt32();
-            fb1.수탁기관기호 = YSFun.SamFile(line, 52, 8);
+            F050_5 pF050_5 = new F050_5();
+            pF050_5.정산통보번호 = YSFun.SamFile(line, 1, 8);
+            pF050_5.정산통보일자 = YSFun.SamFile(line, 9, 8);
+            pF050_5.접수번호 = YSFun.SamFile(line, 17, 7);
+            pF050_5.청구서일련번호 = YSFun.SamFile(line, 24, 3);
+            pF050_5.정산연번 = YSFun.SamFile(line, 27, 10);
+            pF050_5.정산일련번호 = YSFun.SamFile(line, 37, 6);
+            pF050_5.명일련번호 = YSFun.SamFile(line, 43, 5);
+            pF050_5.줄번호 = YSFun.SamFile(line, 48, 4).YSToInt32();
+            pF050_5.수탁기관기호 = YSFun.SamFile(line, 52, 8);
             // This is a 12-character amount converted to int.
-            fb1.위탁검사직접지급금 = YSFun.SamFile(line, 60, 12).YSToInt32();
-            fb1.처리코드 = YSFun.SamFile(line, 72, 2);
+            pF050_5.위탁검사직접지급금 = YSFun.SamFile(line, 60, 12).YSToInt32();
+            pF050_5.처리코드 = YSFun.SamFile(line, 72, 2);
             // The remark spans positions 74 to 423.
-            fb1.비고 = YSFun.SamFile(line, 74, 350);
+            pF050_5.비고 = YSFun.SamFile(line, 74, 350);
 
 
             DataRow row = pDataTable.NewRow();
-            row["정산통보번호"] = fb1.정산통보번호;
-            row["정산통보일자"] = fb1.정산통보일자;
-            row["접수번호"] = fb1.접수번호;
-            row["청구서일련번호"] = fb1.청구서일련번호;
-            row["정산연번"] = fb1.정산연번;
-            row["정산일련번호"] = fb1.정산일련번호;
-            row["명일련번호"] = fb1.명일련번호;
-            row["줄번호"] = fb1.줄번호;
-            row["수탁기관기호"] = fb1.수탁기관기호;
-            row["위탁검사직접지급금"] = fb1.위탁검사직접지급금;
-            row["처리코드"] = fb1.처리코드;
-            row["비고"] = fb1.비고;
+            row["정산통보번호"] = pF050_5.정산통보번호;
+            row["정산통보일자"] = pF050_5.정산통보일자;
+            row["접수번호"] = pF050_5.접수번호;
+            row["청구서일련번호"] = pF050_5.청구서일련번호;
+            row["정산연번"] = pF050_5.정산연번;
+            row["정산일련번호"] = pF050_5.정산일련번호;
+            row["명일련번호"] = pF050_5.명일련번호;
+            row["줄번호"] = pF050_5.줄번호;
+            row["수탁기관기호"] = pF050_5.수탁기관기호;
+            row["위탁검사직접지급금"] = pF050_5.위탁검사직접지급금;
+            row["처리코드"] = pF050_5.처리코드;
+            row["비고"] = pF050_5.비고;
             pDataTable.Rows.Add(row);
             return pDataTable;
 

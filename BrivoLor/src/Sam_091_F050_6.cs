@@ -94,65 +94,65 @@ namespace BrivoLor
         /// </summary>
         private DataTable Mapping_091_F050_6(DataTable pDataTable, string line)
         {
-            F050_6 fb1 = new F050_6();
-            fb1.정산심사차수 = YSFun.SamFile(line, 1, 8);
-            fb1.정산통보일자 = YSFun.SamFile(line, 9, 8);
-            fb1.접수번호 = YSFun.SamFile(line, 17, 7);
-            fb1.청구서일련번호 = YSFun.SamFile(line, 24, 3);
-            fb1.정산연번 = YSFun.SamFile(line, 27, 10);
-            fb1.정산일련번호 = YSFun.SamFile(line, 37, 6);
-            fb1.명세서일련번호 = YSFun.SamFile(line, 43, 5);
-            fb1.줄번호 = YSFun.SamFile(line, 48, 4).YSToInt32();
+            F050_6 pF050_6 = new F050_6();
+            pF050_6.정산심사차수 = YSFun.SamFile(line, 1, 8);
+            pF050_6.정산통보일자 = YSFun.SamFile(line, 9, 8);
+            pF050_6.접수번호 = YSFun.SamFile(line, 17, 7);
+            pF050_6.청구서일련번호 = YSFun.SamFile(line, 24, 3);
+            pF050_6.정산연번 = YSFun.SamFile(line, 27, 10);
+            pF050_6.정산일련번호 = YSFun.SamFile(line, 37, 6);
+            pF050_6.명세서일련번호 = YSFun.SamFile(line, 43, 5);
+            pF050_6.줄번호 = YSFun.SamFile(line, 48, 4).YSToInt32();
             // The change-reason code is 3 characters here, where F050.4's reason fields are 2.
-            fb1.이전_본인부담률변경사유 = YSFun.SamFile(line, 52, 3);
-            fb1.이전_항번호 = YSFun.SamFile(line, 55, 2);
-            fb1.이전_코드 = YSFun.SamFile(line, 57, 9);
+            pF050_6.이전_본인부담률변경사유 = YSFun.SamFile(line, 52, 3);
+            pF050_6.이전_항번호 = YSFun.SamFile(line, 55, 2);
+            pF050_6.이전_코드 = YSFun.SamFile(line, 57, 9);
             // This is 12 characters split 10+2. Note that the order here is the dose amount (9,
             // split 5+4) before the daily count (7, split 5+2), which is the reverse of F050.4.
-            fb1.이전_단가 = YSFun.SamFileDouble(line, 66, 12, 10, 2).YSToDouble();
-            fb1.이전_일회투약변경인정량 = YSFun.SamFileDouble(line, 78, 9, 5, 4).YSToDouble();
-            fb1.이전_일투변경인정횟수 = YSFun.SamFileDouble(line, 87, 7, 5, 2).YSToDouble();
-            fb1.이전_총투변경인정횟수 = YSFun.SamFile(line, 94, 3).YSToInt32();
-            fb1.이전_본인부담률변경인정금액 = YSFun.SamFile(line, 97, 10).YSToInt32();
-            fb1.정산_본인부담률변경사유 = YSFun.SamFile(line, 107, 3);
-            fb1.정산_항번호 = YSFun.SamFile(line, 110, 2);
-            fb1.정산_코드 = YSFun.SamFile(line, 112, 9);
+            pF050_6.이전_단가 = YSFun.SamFileDouble(line, 66, 12, 10, 2).YSToDouble();
+            pF050_6.이전_일회투약변경인정량 = YSFun.SamFileDouble(line, 78, 9, 5, 4).YSToDouble();
+            pF050_6.이전_일투변경인정횟수 = YSFun.SamFileDouble(line, 87, 7, 5, 2).YSToDouble();
+            pF050_6.이전_총투변경인정횟수 = YSFun.SamFile(line, 94, 3).YSToInt32();
+            pF050_6.이전_본인부담률변경인정금액 = YSFun.SamFile(line, 97, 10).YSToInt32();
+            pF050_6.정산_본인부담률변경사유 = YSFun.SamFile(line, 107, 3);
+            pF050_6.정산_항번호 = YSFun.SamFile(line, 110, 2);
+            pF050_6.정산_코드 = YSFun.SamFile(line, 112, 9);
             // The settlement block repeats the earlier block's widths, starting at 107 instead of
             // 52.
-            fb1.정산_단가 = YSFun.SamFileDouble(line, 121, 12, 10, 2).YSToDouble();
-            fb1.정산_일회투약변경인정량 = YSFun.SamFileDouble(line, 133, 9, 5, 4).YSToDouble();
-            fb1.정산_일투변경인정횟수 = YSFun.SamFileDouble(line, 142, 7, 5, 2).YSToDouble();
-            fb1.정산_총투변경인정횟수 = YSFun.SamFile(line, 149, 3).YSToInt32();
-            fb1.정산_본인부담률변경인정금액 = YSFun.SamFile(line, 152, 10).YSToInt32();
+            pF050_6.정산_단가 = YSFun.SamFileDouble(line, 121, 12, 10, 2).YSToDouble();
+            pF050_6.정산_일회투약변경인정량 = YSFun.SamFileDouble(line, 133, 9, 5, 4).YSToDouble();
+            pF050_6.정산_일투변경인정횟수 = YSFun.SamFileDouble(line, 142, 7, 5, 2).YSToDouble();
+            pF050_6.정산_총투변경인정횟수 = YSFun.SamFile(line, 149, 3).YSToInt32();
+            pF050_6.정산_본인부담률변경인정금액 = YSFun.SamFile(line, 152, 10).YSToInt32();
             // The remark spans positions 162 to 1911.
-            fb1.비고 = YSFun.SamFile(line, 162, 1750);
+            pF050_6.비고 = YSFun.SamFile(line, 162, 1750);
 
             DataRow row = pDataTable.NewRow();
-            row["정산심사차수"] = fb1.정산심사차수;
-            row["정산통보일자"] = fb1.정산통보일자;
-            row["접수번호"] = fb1.접수번호;
-            row["청구서일련번호"] = fb1.청구서일련번호;
-            row["정산연번"] = fb1.정산연번;
-            row["정산일련번호"] = fb1.정산일련번호;
-            row["명세서일련번호"] = fb1.명세서일련번호;
-            row["줄번호"] = fb1.줄번호;
-            row["이전_본인부담률변경사유"] = fb1.이전_본인부담률변경사유;
-            row["이전_항번호"] = fb1.이전_항번호;
-            row["이전_코드"] = fb1.이전_코드;
-            row["이전_단가"] = fb1.이전_단가;
-            row["이전_일회투약변경인정량"] = fb1.이전_일회투약변경인정량;
-            row["이전_일투변경인정횟수"] = fb1.이전_일투변경인정횟수;
-            row["이전_총투변경인정횟수"] = fb1.이전_총투변경인정횟수;
-            row["이전_본인부담률변경인정금액"] = fb1.이전_본인부담률변경인정금액;
-            row["정산_본인부담률변경사유"] = fb1.정산_본인부담률변경사유;
-            row["정산_항번호"] = fb1.정산_항번호;
-            row["정산_코드"] = fb1.정산_코드;
-            row["정산_단가"] = fb1.정산_단가;
-            row["정산_일회투약변경인정량"] = fb1.정산_일회투약변경인정량;
-            row["정산_일투변경인정횟수"] = fb1.정산_일투변경인정횟수;
-            row["정산_총투변경인정횟수"] = fb1.정산_총투변경인정횟수;
-            row["정산_본인부담률변경인정금액"] = fb1.정산_본인부담률변경인정금액;
-            row["비고"] = fb1.비고;
+            row["정산심사차수"] = pF050_6.정산심사차수;
+            row["정산통보일자"] = pF050_6.정산통보일자;
+            row["접수번호"] = pF050_6.접수번호;
+            row["청구서일련번호"] = pF050_6.청구서일련번호;
+            row["정산연번"] = pF050_6.정산연번;
+            row["정산일련번호"] = pF050_6.정산일련번호;
+            row["명세서일련번호"] = pF050_6.명세서일련번호;
+            row["줄번호"] = pF050_6.줄번호;
+            row["이전_본인부담률변경사유"] = pF050_6.이전_본인부담률변경사유;
+            row["이전_항번호"] = pF050_6.이전_항번호;
+            row["이전_코드"] = pF050_6.이전_코드;
+            row["이전_단가"] = pF050_6.이전_단가;
+            row["이전_일회투약변경인정량"] = pF050_6.이전_일회투약변경인정량;
+            row["이전_일투변경인정횟수"] = pF050_6.이전_일투변경인정횟수;
+            row["이전_총투변경인정횟수"] = pF050_6.이전_총투변경인정횟수;
+            row["이전_본인부담률변경인정금액"] = pF050_6.이전_본인부담률변경인정금액;
+            row["정산_본인부담률변경사유"] = pF050_6.정산_본인부담률변경사유;
+            row["정산_항번호"] = pF050_6.정산_항번호;
+            row["정산_코드"] = pF050_6.정산_코드;
+            row["정산_단가"] = pF050_6.정산_단가;
+            row["정산_일회투약변경인정량"] = pF050_6.정산_일회투약변경인정량;
+            row["정산_일투변경인정횟수"] = pF050_6.정산_일투변경인정횟수;
+            row["정산_총투변경인정횟수"] = pF050_6.정산_총투변경인정횟수;
+            row["정산_본인부담률변경인정금액"] = pF050_6.정산_본인부담률변경인정금액;
+            row["비고"] = pF050_6.비고;
             pDataTable.Rows.Add(row);
             return pDataTable;
 
