@@ -90,8 +90,8 @@ namespace BrivoLor
 
     /// <summary>
     /// Summary record holding each summed amount twice. The 이전_ fields hold the values before
-    /// settlement and the 정산_ fields the values after. Most amounts are Int32, so any total beyond
-    /// 2,147,483,647 cannot be held. The four fields for 차등지수, 조제일수 and 약사수 are Double because they
+    /// settlement and the 정산_ fields the values after. The 12-position totals are Int64, because they
+    /// can pass 2,147,483,647; counts and dispensing figures are Int32. The four fields for 차등지수, 조제일수 and 약사수 are Double because they
     /// can be fractional.
     /// </summary>
     public class F040_2
@@ -113,84 +113,84 @@ namespace BrivoLor
         /// Amounts start at 0 when not set. An unread field is therefore indistinguishable from a
         /// real zero amount.
         /// </summary>
-        public Int32 이전_본인부담환급금합계 { get; set; }
-        public Int32 이전_보훈본인부담환급금합계 { get; set; }
-        public Int32 이전_백대백미만본인부담환급금합계 { get; set; }
-        public Int32 이전_상계환급금합계 { get; set; }
-        public Int32 이전_본인추가부담금합계 { get; set; }
-        public Int32 이전_보훈본인추가부담금합계 { get; set; }
-        public Int32 이전_백대백미만본인추가부담금합계 { get; set; }
-        public Int32 이전_상계추가부담금합계 { get; set; }
-        public Int32 이전_요양급여비용총액1합계 { get; set; }
-        public Int32 이전_본인부담금합계 { get; set; }
-        public Int32 이전_지원금합계 { get; set; }
-        public Int32 이전_장애인의료비합계 { get; set; }
-        public Int32 이전_본인부담상한액초과금합계 { get; set; }
-        public Int32 이전_본인부담상한액초과금차액 { get; set; }
-        public Int32 이전_보험자부담금합계 { get; set; }
-        public Int32 이전_보훈청구액합계 { get; set; }
-        public Int32 이전_심사결정액합계 { get; set; }
-        public Int32 이전_위탁검사직접지급금합계 { get; set; }
+        public long 이전_본인부담환급금합계 { get; set; }
+        public long 이전_보훈본인부담환급금합계 { get; set; }
+        public long 이전_백대백미만본인부담환급금합계 { get; set; }
+        public long 이전_상계환급금합계 { get; set; }
+        public long 이전_본인추가부담금합계 { get; set; }
+        public long 이전_보훈본인추가부담금합계 { get; set; }
+        public long 이전_백대백미만본인추가부담금합계 { get; set; }
+        public long 이전_상계추가부담금합계 { get; set; }
+        public long 이전_요양급여비용총액1합계 { get; set; }
+        public long 이전_본인부담금합계 { get; set; }
+        public long 이전_지원금합계 { get; set; }
+        public long 이전_장애인의료비합계 { get; set; }
+        public long 이전_본인부담상한액초과금합계 { get; set; }
+        public long 이전_본인부담상한액초과금차액 { get; set; }
+        public long 이전_보험자부담금합계 { get; set; }
+        public long 이전_보훈청구액합계 { get; set; }
+        public long 이전_심사결정액합계 { get; set; }
+        public long 이전_위탁검사직접지급금합계 { get; set; }
         /// <summary>
         /// Fields prefixed 공란_ are kept so that the layout lines up with the record, even though
         /// nothing here gives them meaning.
         /// </summary>
-        public Int32 공란_이전_약제상한차액총액합계 { get; set; }
-        public Int32 공란_이전_수진자요양급여비용총액합계 { get; set; }
-        public Int32 이전_건강보험백대백본인부담금총액합계 { get; set; }
-        public Int32 이전_보훈본인일부부담금합계 { get; set; }
-        public Int32 이전_백분의백미만총액합계 { get; set; }
-        public Int32 이전_백분의백미만본인일부부담금합계 { get; set; }
-        public Int32 이전_백분의백미만청구액합계 { get; set; }
-        public Int32 이전_백분의백미만보훈청구액합계 { get; set; }
+        public long 공란_이전_약제상한차액총액합계 { get; set; }
+        public long 공란_이전_수진자요양급여비용총액합계 { get; set; }
+        public long 이전_건강보험백대백본인부담금총액합계 { get; set; }
+        public long 이전_보훈본인일부부담금합계 { get; set; }
+        public long 이전_백분의백미만총액합계 { get; set; }
+        public long 이전_백분의백미만본인일부부담금합계 { get; set; }
+        public long 이전_백분의백미만청구액합계 { get; set; }
+        public long 이전_백분의백미만보훈청구액합계 { get; set; }
         public Int32 이전_건수합계 { get; set; }
-        public Int32 정산_본인부담환급금합계 { get; set; }
-        public Int32 정산_보훈본인부담환급금합계 { get; set; }
-        public Int32 정산_백대백미만본인부담환급금합계 { get; set; }
-        public Int32 정산_상계환급금합계 { get; set; }
-        public Int32 정산_본인추가부담금합계 { get; set; }
-        public Int32 정산_보훈본인추가부담금합계 { get; set; }
-        public Int32 정산_백대백미만본인추가부담금합계 { get; set; }
-        public Int32 정산_상계추가부담금합계 { get; set; }
-        public Int32 정산_요양급여비용총액1합계 { get; set; }
-        public Int32 정산_본인부담금합계 { get; set; }
-        public Int32 정산_지원금합계 { get; set; }
-        public Int32 정산_장애인의료비합계 { get; set; }
-        public Int32 정산_본인부담상한액초과금합계 { get; set; }
-        public Int32 정산_본인부담상한액초과금차액 { get; set; }
-        public Int32 정산_보험자부담금합계 { get; set; }
-        public Int32 정산_보훈부담금합계 { get; set; }
-        public Int32 정산_정산심사결정액합계 { get; set; }
-        public Int32 정산_위탁검사직접지급금합계 { get; set; }
-        public Int32 정산_정산심사결정차액합계 { get; set; }
-        public Int32 공란_정산_약제상한차액총액합계 { get; set; }
-        public Int32 공란_정산_수진자요양급여비용총액합계 { get; set; }
-        public Int32 정산_건강보험백대백본인부담금총액합계 { get; set; }
-        public Int32 정산_보훈본인일부부담금합계 { get; set; }
-        public Int32 정산_백분의백미만총액합계 { get; set; }
-        public Int32 정산_백분의백미만본인일부부담금합계 { get; set; }
-        public Int32 정산_백분의백미만청구액합계 { get; set; }
-        public Int32 정산_백분의백미만보훈청구액합계 { get; set; }
+        public long 정산_본인부담환급금합계 { get; set; }
+        public long 정산_보훈본인부담환급금합계 { get; set; }
+        public long 정산_백대백미만본인부담환급금합계 { get; set; }
+        public long 정산_상계환급금합계 { get; set; }
+        public long 정산_본인추가부담금합계 { get; set; }
+        public long 정산_보훈본인추가부담금합계 { get; set; }
+        public long 정산_백대백미만본인추가부담금합계 { get; set; }
+        public long 정산_상계추가부담금합계 { get; set; }
+        public long 정산_요양급여비용총액1합계 { get; set; }
+        public long 정산_본인부담금합계 { get; set; }
+        public long 정산_지원금합계 { get; set; }
+        public long 정산_장애인의료비합계 { get; set; }
+        public long 정산_본인부담상한액초과금합계 { get; set; }
+        public long 정산_본인부담상한액초과금차액 { get; set; }
+        public long 정산_보험자부담금합계 { get; set; }
+        public long 정산_보훈부담금합계 { get; set; }
+        public long 정산_정산심사결정액합계 { get; set; }
+        public long 정산_위탁검사직접지급금합계 { get; set; }
+        public long 정산_정산심사결정차액합계 { get; set; }
+        public long 공란_정산_약제상한차액총액합계 { get; set; }
+        public long 공란_정산_수진자요양급여비용총액합계 { get; set; }
+        public long 정산_건강보험백대백본인부담금총액합계 { get; set; }
+        public long 정산_보훈본인일부부담금합계 { get; set; }
+        public long 정산_백분의백미만총액합계 { get; set; }
+        public long 정산_백분의백미만본인일부부담금합계 { get; set; }
+        public long 정산_백분의백미만청구액합계 { get; set; }
+        public long 정산_백분의백미만보훈청구액합계 { get; set; }
         public Int32 정산_건수합계 { get; set; }
         /// <summary>
         /// These result totals have no 이전_/정산_ pair. They exist only in the settled state.
         /// </summary>
-        public Int32 정산심사결과인정금액합계 { get; set; }
-        public Int32 공란_정산심사결과약제상한차액인정금액합계 { get; set; }
+        public long 정산심사결과인정금액합계 { get; set; }
+        public long 공란_정산심사결과약제상한차액인정금액합계 { get; set; }
         public Int32 정산심사결과인정건수합계 { get; set; }
         public Double 이전_차등지수 { get; set; }
         public Int32 이전_조제횟수 { get; set; }
         public Double 이전_조제일수 { get; set; }
         public Double 이전_약사수 { get; set; }
-        public Int32 이전_조제료 { get; set; }
-        public Int32 이전_조제료차감액 { get; set; }
+        public long 이전_조제료 { get; set; }
+        public long 이전_조제료차감액 { get; set; }
         public Double 정산_차등지수 { get; set; }
         public Int32 정산_조제횟수 { get; set; }
         public Double 정산_조제일수 { get; set; }
         public Double 정산_약사수 { get; set; }
-        public Int32 정산_조제료 { get; set; }
-        public Int32 정산_조제료차감액 { get; set; }
-        public Int32 정산_정산심사결정차액 { get; set; }
+        public long 정산_조제료 { get; set; }
+        public long 정산_조제료차감액 { get; set; }
+        public long 정산_정산심사결정차액 { get; set; }
         public string 참조란 { get; set; }
 
         public F040_2() { }

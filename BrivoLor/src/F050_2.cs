@@ -2,7 +2,7 @@ namespace BrivoLor
 {
     /// <summary>
     /// Header record of one settlement notice. Every 이전_ total has a matching 정산_ total, so the
-    /// same sum can be compared before and after re-review. Amounts are int and the copy
+    /// same sum can be compared before and after re-review. Totals are long and the copy
     /// constructor copies them one by one, so a field added here must also be added to that
     /// constructor or copies will silently leave it at its default.
     /// </summary>
@@ -45,59 +45,59 @@ namespace BrivoLor
         /// should equal the sum of the matching per-patient 이전_ field in F050_3 rows of the same
         /// notice.
         /// </summary>
-        public int 이전_본인부담환급금합계 { get; set; }
+        public long 이전_본인부담환급금합계 { get; set; }
 
-        public int 이전_보훈본인부담환급금합계 { get; set; }
+        public long 이전_보훈본인부담환급금합계 { get; set; }
 
-        public int 이전_백대백미만본인부담환급금합계 { get; set; }
+        public long 이전_백대백미만본인부담환급금합계 { get; set; }
 
-        public int 이전_상계환급금합계 { get; set; }
+        public long 이전_상계환급금합계 { get; set; }
 
-        public int 이전_본인추가부담금합계 { get; set; }
+        public long 이전_본인추가부담금합계 { get; set; }
 
-        public int 이전_보훈본인추가부담금합계 { get; set; }
+        public long 이전_보훈본인추가부담금합계 { get; set; }
 
-        public int 이전_백대백미만본인추가부담금합계 { get; set; }
+        public long 이전_백대백미만본인추가부담금합계 { get; set; }
 
-        public int 이전_상계추가부담금합계 { get; set; }
+        public long 이전_상계추가부담금합계 { get; set; }
 
-        public int 이전_의료급여비용총액1합계 { get; set; }
+        public long 이전_의료급여비용총액1합계 { get; set; }
 
-        public int 이전_본인일부부담금합계 { get; set; }
+        public long 이전_본인일부부담금합계 { get; set; }
 
-        public int 이전_대불금합계 { get; set; }
+        public long 이전_대불금합계 { get; set; }
 
-        public int 이전_장애인의료비합계 { get; set; }
+        public long 이전_장애인의료비합계 { get; set; }
 
-        public int 이전_보장기관부담금합계 { get; set; }
+        public long 이전_보장기관부담금합계 { get; set; }
 
-        public int 이전_보훈청구액합계 { get; set; }
+        public long 이전_보훈청구액합계 { get; set; }
 
-        public int 이전_이전심사결정액합계 { get; set; }
+        public long 이전_이전심사결정액합계 { get; set; }
 
-        public int 이전_의료급여비용총액2합계 { get; set; }
+        public long 이전_의료급여비용총액2합계 { get; set; }
 
-        public int 이전_위탁검사직접지급금합계 { get; set; }
+        public long 이전_위탁검사직접지급금합계 { get; set; }
 
         /// <summary>
         /// Properties prefixed 공란_ are carried and copied like every other field; nothing in this
         /// class fills or checks them.
         /// </summary>
-        public int 공란_이전_약제상한차액총액합계 { get; set; }
+        public long 공란_이전_약제상한차액총액합계 { get; set; }
 
-        public int 공란_이전_수진자의료급여비용총액합계 { get; set; }
+        public long 공란_이전_수진자의료급여비용총액합계 { get; set; }
 
-        public int 이전_의료급여백대백본인부담금총액합계 { get; set; }
+        public long 이전_의료급여백대백본인부담금총액합계 { get; set; }
 
-        public int 이전_보훈본인일부부담금합계 { get; set; }
+        public long 이전_보훈본인일부부담금합계 { get; set; }
 
-        public int 이전_백분의백미만총액합계 { get; set; }
+        public long 이전_백분의백미만총액합계 { get; set; }
 
-        public int 이전_백분의백미만본인일부부담금합계 { get; set; }
+        public long 이전_백분의백미만본인일부부담금합계 { get; set; }
 
-        public int 이전_백분의백미만청구액합계 { get; set; }
+        public long 이전_백분의백미만청구액합계 { get; set; }
 
-        public int 이전_백분의백보훈청구액합계 { get; set; }
+        public long 이전_백분의백보훈청구액합계 { get; set; }
 
         public int 이전_수급권확인대상건수합계 { get; set; }
 
@@ -107,61 +107,61 @@ namespace BrivoLor
         /// Totals after re-review, the counterpart of the 이전_ block above. Keep the two blocks in
         /// matching order so the pairs stay easy to compare by eye.
         /// </summary>
-        public int 정산_본인부담환급금합계 { get; set; }
+        public long 정산_본인부담환급금합계 { get; set; }
 
-        public int 정산_보훈본인부담환급금합계 { get; set; }
+        public long 정산_보훈본인부담환급금합계 { get; set; }
 
-        public int 정산_백대백미만본인부담환급금합계 { get; set; }
+        public long 정산_백대백미만본인부담환급금합계 { get; set; }
 
-        public int 정산_상계환급금합계 { get; set; }
+        public long 정산_상계환급금합계 { get; set; }
 
-        public int 정산_본인추가부담금합계 { get; set; }
+        public long 정산_본인추가부담금합계 { get; set; }
 
-        public int 정산_보훈본인추가부담금합계 { get; set; }
+        public long 정산_보훈본인추가부담금합계 { get; set; }
 
-        public int 정산_백대백미만본인추가부담금합계 { get; set; }
+        public long 정산_백대백미만본인추가부담금합계 { get; set; }
 
-        public int 정산_상계추가부담금합계 { get; set; }
+        public long 정산_상계추가부담금합계 { get; set; }
 
-        public int 정산_의료급여비용총액1합계 { get; set; }
+        public long 정산_의료급여비용총액1합계 { get; set; }
 
-        public int 정산_본인일부부담금합계 { get; set; }
+        public long 정산_본인일부부담금합계 { get; set; }
 
-        public int 정산_대불금합계 { get; set; }
+        public long 정산_대불금합계 { get; set; }
 
-        public int 정산_장애인의료비합계 { get; set; }
+        public long 정산_장애인의료비합계 { get; set; }
 
-        public int 정산_보장기관부담금합계 { get; set; }
+        public long 정산_보장기관부담금합계 { get; set; }
 
-        public int 정산_보훈부담금합계 { get; set; }
+        public long 정산_보훈부담금합계 { get; set; }
 
-        public int 정산_정산심사결정액합계 { get; set; }
+        public long 정산_정산심사결정액합계 { get; set; }
 
-        public int 정산_의료급여비용총액2합계 { get; set; }
+        public long 정산_의료급여비용총액2합계 { get; set; }
 
-        public int 정산_위탁검사직접지급금합계 { get; set; }
+        public long 정산_위탁검사직접지급금합계 { get; set; }
 
         /// <summary>
         /// Alongside the before and after decision totals there is a stored difference total; this
         /// class does not recompute it, so a change to either decision total does not update it.
         /// </summary>
-        public int 정산_정산심사결정차액합계 { get; set; }
+        public long 정산_정산심사결정차액합계 { get; set; }
 
-        public int 공란_정산_약제상한차액총액합계 { get; set; }
+        public long 공란_정산_약제상한차액총액합계 { get; set; }
 
-        public int 공란_정산_수진자의료급여비용총액합계 { get; set; }
+        public long 공란_정산_수진자의료급여비용총액합계 { get; set; }
 
-        public int 정산_의료급여백대백본인부담금총액합계 { get; set; }
+        public long 정산_의료급여백대백본인부담금총액합계 { get; set; }
 
-        public int 정산_보훈본인일부부담금합계 { get; set; }
+        public long 정산_보훈본인일부부담금합계 { get; set; }
 
-        public int 정산_백분의백미만총액합계 { get; set; }
+        public long 정산_백분의백미만총액합계 { get; set; }
 
-        public int 정산_백분의백미만본인일부부담금합계 { get; set; }
+        public long 정산_백분의백미만본인일부부담금합계 { get; set; }
 
-        public int 정산_백분의백미만청구액합계 { get; set; }
+        public long 정산_백분의백미만청구액합계 { get; set; }
 
-        public int 정산_백분의백미만보훈청구액합계 { get; set; }
+        public long 정산_백분의백미만보훈청구액합계 { get; set; }
 
         public int 정산_수급권확인대상건수합계 { get; set; }
 
@@ -170,9 +170,9 @@ namespace BrivoLor
         /// <summary>
         /// Figures for the re-review result as a whole, outside the before and after blocks.
         /// </summary>
-        public int 정산심사결과인정금액합계 { get; set; }
+        public long 정산심사결과인정금액합계 { get; set; }
 
-        public int 공란_약제상한차액인정또는조정금액합계 { get; set; }
+        public long 공란_약제상한차액인정또는조정금액합계 { get; set; }
 
         public int 정산심사결과인정건수합계 { get; set; }
 

@@ -93,175 +93,175 @@ namespace BrivoLor
             // From here on, the 이전_ columns hold the amounts before settlement. The matching 정산_
             // columns, which start further down, hold the settled amounts, so the two groups can
             // be compared row by row.
-            pDataColumn = new DataColumn("이전_본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보훈본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보훈본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백대백미만본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백대백미만본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_상계환급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_상계환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보훈본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보훈본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백대백미만본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백대백미만본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_상계추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_상계추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_요양급여비용총액1합계", typeof(int));
+            pDataColumn = new DataColumn("이전_요양급여비용총액1합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_본인부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_본인부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_지원금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_지원금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_장애인의료비합계", typeof(int));
+            pDataColumn = new DataColumn("이전_장애인의료비합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_본인부담상한액초과금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_본인부담상한액초과금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_본인부담상한액초과금차액", typeof(int));
+            pDataColumn = new DataColumn("이전_본인부담상한액초과금차액", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보험자부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보험자부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보훈청구액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보훈청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_심사결정액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_심사결정액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_위탁검사직접지급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_위탁검사직접지급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_이전_약제상한차액총액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_이전_약제상한차액총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_이전_수진자요양급여비용총액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_이전_수진자요양급여비용총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_건강보험백대백본인부담금총액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_건강보험백대백본인부담금총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보훈본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보훈본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백분의백미만총액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백분의백미만총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백분의백미만본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백분의백미만본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백분의백미만청구액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백분의백미만청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백분의백미만보훈청구액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백분의백미만보훈청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
             pDataColumn = new DataColumn("이전_건수합계", typeof(int));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보훈본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보훈본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백대백미만본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백대백미만본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_상계환급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_상계환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보훈본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보훈본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백대백미만본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백대백미만본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_상계추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_상계추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_요양급여비용총액1합계", typeof(int));
+            pDataColumn = new DataColumn("정산_요양급여비용총액1합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_본인부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_본인부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_지원금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_지원금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_장애인의료비합계", typeof(int));
+            pDataColumn = new DataColumn("정산_장애인의료비합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_본인부담상한액초과금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_본인부담상한액초과금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_본인부담상한액초과금차액", typeof(int));
+            pDataColumn = new DataColumn("정산_본인부담상한액초과금차액", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보험자부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보험자부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보훈부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보훈부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_정산심사결정액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_정산심사결정액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_위탁검사직접지급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_위탁검사직접지급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_정산심사결정차액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_정산심사결정차액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_정산_약제상한차액총액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_정산_약제상한차액총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_정산_수진자요양급여비용총액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_정산_수진자요양급여비용총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_건강보험백대백본인부담금총액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_건강보험백대백본인부담금총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보훈본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보훈본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백분의백미만총액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백분의백미만총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백분의백미만본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백분의백미만본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백분의백미만청구액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백분의백미만청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백분의백미만보훈청구액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백분의백미만보훈청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
             pDataColumn = new DataColumn("정산_건수합계", typeof(int));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산심사결과인정금액합계", typeof(int));
+            pDataColumn = new DataColumn("정산심사결과인정금액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_정산심사결과약제상한차액인정금액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_정산심사결과약제상한차액인정금액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
             pDataColumn = new DataColumn("정산심사결과인정건수합계", typeof(int));
@@ -281,10 +281,10 @@ namespace BrivoLor
             pDataColumn = new DataColumn("이전_약사수", typeof(double));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_조제료", typeof(int));
+            pDataColumn = new DataColumn("이전_조제료", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_조제료차감액", typeof(int));
+            pDataColumn = new DataColumn("이전_조제료차감액", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
             pDataColumn = new DataColumn("정산_차등지수", typeof(double));
@@ -299,13 +299,13 @@ namespace BrivoLor
             pDataColumn = new DataColumn("정산_약사수", typeof(double));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_조제료", typeof(int));
+            pDataColumn = new DataColumn("정산_조제료", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_조제료차감액", typeof(int));
+            pDataColumn = new DataColumn("정산_조제료차감액", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_정산심사결정차액", typeof(int));
+            pDataColumn = new DataColumn("정산_정산심사결정차액", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
             // 참조란 is the last and widest field of the record and is kept as free text.
@@ -342,72 +342,72 @@ namespace BrivoLor
             pF040_2.정산업무코드 = YSFun.SamFile(line, 145, 2);
             pF040_2.정산업무명 = YSFun.SamFile(line, 147, 50);
             pF040_2.정산담당전화번호 = YSFun.SamFile(line, 197, 20);
-            // The amount fields are 12 wide and are converted with YSToInt32 before they reach the
-            // int columns. For example, 217+12=229 gives the next start.
-            pF040_2.이전_본인부담환급금합계 = YSFun.SamFile(line, 217, 12).YSToInt32();
-            pF040_2.이전_보훈본인부담환급금합계 = YSFun.SamFile(line, 229, 12).YSToInt32();
-            pF040_2.이전_백대백미만본인부담환급금합계 = YSFun.SamFile(line, 241, 12).YSToInt32();
-            pF040_2.이전_상계환급금합계 = YSFun.SamFile(line, 253, 12).YSToInt32();
-            pF040_2.이전_본인추가부담금합계 = YSFun.SamFile(line, 265, 12).YSToInt32();
-            pF040_2.이전_보훈본인추가부담금합계 = YSFun.SamFile(line, 277, 12).YSToInt32();
-            pF040_2.이전_백대백미만본인추가부담금합계 = YSFun.SamFile(line, 289, 12).YSToInt32();
-            pF040_2.이전_상계추가부담금합계 = YSFun.SamFile(line, 301, 12).YSToInt32();
-            pF040_2.이전_요양급여비용총액1합계 = YSFun.SamFile(line, 313, 12).YSToInt32();
-            pF040_2.이전_본인부담금합계 = YSFun.SamFile(line, 325, 12).YSToInt32();
-            pF040_2.이전_지원금합계 = YSFun.SamFile(line, 337, 12).YSToInt32();
-            pF040_2.이전_장애인의료비합계 = YSFun.SamFile(line, 349, 12).YSToInt32();
-            pF040_2.이전_본인부담상한액초과금합계 = YSFun.SamFile(line, 361, 12).YSToInt32();
-            pF040_2.이전_본인부담상한액초과금차액 = YSFun.SamFile(line, 373, 12).YSToInt32();
-            pF040_2.이전_보험자부담금합계 = YSFun.SamFile(line, 385, 12).YSToInt32();
-            pF040_2.이전_보훈청구액합계 = YSFun.SamFile(line, 397, 12).YSToInt32();
-            pF040_2.이전_심사결정액합계 = YSFun.SamFile(line, 409, 12).YSToInt32();
-            pF040_2.이전_위탁검사직접지급금합계 = YSFun.SamFile(line, 421, 12).YSToInt32();
-            pF040_2.공란_이전_약제상한차액총액합계 = YSFun.SamFile(line, 433, 12).YSToInt32();
-            pF040_2.공란_이전_수진자요양급여비용총액합계 = YSFun.SamFile(line, 445, 12).YSToInt32();
-            pF040_2.이전_건강보험백대백본인부담금총액합계 = YSFun.SamFile(line, 457, 12).YSToInt32();
-            pF040_2.이전_보훈본인일부부담금합계 = YSFun.SamFile(line, 469, 12).YSToInt32();
-            pF040_2.이전_백분의백미만총액합계 = YSFun.SamFile(line, 481, 12).YSToInt32();
-            pF040_2.이전_백분의백미만본인일부부담금합계 = YSFun.SamFile(line, 493, 12).YSToInt32();
-            pF040_2.이전_백분의백미만청구액합계 = YSFun.SamFile(line, 505, 12).YSToInt32();
-            pF040_2.이전_백분의백미만보훈청구액합계 = YSFun.SamFile(line, 517, 12).YSToInt32();
+            // The amount fields are 12 wide and are converted with YSToInt64 before they reach the
+            // long columns. For example, 217+12=229 gives the next start.
+            pF040_2.이전_본인부담환급금합계 = YSFun.SamFile(line, 217, 12).YSToInt64();
+            pF040_2.이전_보훈본인부담환급금합계 = YSFun.SamFile(line, 229, 12).YSToInt64();
+            pF040_2.이전_백대백미만본인부담환급금합계 = YSFun.SamFile(line, 241, 12).YSToInt64();
+            pF040_2.이전_상계환급금합계 = YSFun.SamFile(line, 253, 12).YSToInt64();
+            pF040_2.이전_본인추가부담금합계 = YSFun.SamFile(line, 265, 12).YSToInt64();
+            pF040_2.이전_보훈본인추가부담금합계 = YSFun.SamFile(line, 277, 12).YSToInt64();
+            pF040_2.이전_백대백미만본인추가부담금합계 = YSFun.SamFile(line, 289, 12).YSToInt64();
+            pF040_2.이전_상계추가부담금합계 = YSFun.SamFile(line, 301, 12).YSToInt64();
+            pF040_2.이전_요양급여비용총액1합계 = YSFun.SamFile(line, 313, 12).YSToInt64();
+            pF040_2.이전_본인부담금합계 = YSFun.SamFile(line, 325, 12).YSToInt64();
+            pF040_2.이전_지원금합계 = YSFun.SamFile(line, 337, 12).YSToInt64();
+            pF040_2.이전_장애인의료비합계 = YSFun.SamFile(line, 349, 12).YSToInt64();
+            pF040_2.이전_본인부담상한액초과금합계 = YSFun.SamFile(line, 361, 12).YSToInt64();
+            pF040_2.이전_본인부담상한액초과금차액 = YSFun.SamFile(line, 373, 12).YSToInt64();
+            pF040_2.이전_보험자부담금합계 = YSFun.SamFile(line, 385, 12).YSToInt64();
+            pF040_2.이전_보훈청구액합계 = YSFun.SamFile(line, 397, 12).YSToInt64();
+            pF040_2.이전_심사결정액합계 = YSFun.SamFile(line, 409, 12).YSToInt64();
+            pF040_2.이전_위탁검사직접지급금합계 = YSFun.SamFile(line, 421, 12).YSToInt64();
+            pF040_2.공란_이전_약제상한차액총액합계 = YSFun.SamFile(line, 433, 12).YSToInt64();
+            pF040_2.공란_이전_수진자요양급여비용총액합계 = YSFun.SamFile(line, 445, 12).YSToInt64();
+            pF040_2.이전_건강보험백대백본인부담금총액합계 = YSFun.SamFile(line, 457, 12).YSToInt64();
+            pF040_2.이전_보훈본인일부부담금합계 = YSFun.SamFile(line, 469, 12).YSToInt64();
+            pF040_2.이전_백분의백미만총액합계 = YSFun.SamFile(line, 481, 12).YSToInt64();
+            pF040_2.이전_백분의백미만본인일부부담금합계 = YSFun.SamFile(line, 493, 12).YSToInt64();
+            pF040_2.이전_백분의백미만청구액합계 = YSFun.SamFile(line, 505, 12).YSToInt64();
+            pF040_2.이전_백분의백미만보훈청구액합계 = YSFun.SamFile(line, 517, 12).YSToInt64();
             // The count field is 10 wide, not 12, so the next start is 529+10=539 rather than 541.
             pF040_2.이전_건수합계 = YSFun.SamFile(line, 529, 10).YSToInt32();
             // The settled block mirrors the earlier block field for field. It begins right after
             // the earlier count field, at 539.
-            pF040_2.정산_본인부담환급금합계 = YSFun.SamFile(line, 539, 12).YSToInt32();
-            pF040_2.정산_보훈본인부담환급금합계 = YSFun.SamFile(line, 551, 12).YSToInt32();
-            pF040_2.정산_백대백미만본인부담환급금합계 = YSFun.SamFile(line, 563, 12).YSToInt32();
-            pF040_2.정산_상계환급금합계 = YSFun.SamFile(line, 575, 12).YSToInt32();
-            pF040_2.정산_본인추가부담금합계 = YSFun.SamFile(line, 587, 12).YSToInt32();
-            pF040_2.정산_보훈본인추가부담금합계 = YSFun.SamFile(line, 599, 12).YSToInt32();
-            pF040_2.정산_백대백미만본인추가부담금합계 = YSFun.SamFile(line, 611, 12).YSToInt32();
-            pF040_2.정산_상계추가부담금합계 = YSFun.SamFile(line, 623, 12).YSToInt32();
-            pF040_2.정산_요양급여비용총액1합계 = YSFun.SamFile(line, 635, 12).YSToInt32();
-            pF040_2.정산_본인부담금합계 = YSFun.SamFile(line, 647, 12).YSToInt32();
-            pF040_2.정산_지원금합계 = YSFun.SamFile(line, 659, 12).YSToInt32();
-            pF040_2.정산_장애인의료비합계 = YSFun.SamFile(line, 671, 12).YSToInt32();
-            pF040_2.정산_본인부담상한액초과금합계 = YSFun.SamFile(line, 683, 12).YSToInt32();
-            pF040_2.정산_본인부담상한액초과금차액 = YSFun.SamFile(line, 695, 12).YSToInt32();
-            pF040_2.정산_보험자부담금합계 = YSFun.SamFile(line, 707, 12).YSToInt32();
-            pF040_2.정산_보훈부담금합계 = YSFun.SamFile(line, 719, 12).YSToInt32();
-            pF040_2.정산_정산심사결정액합계 = YSFun.SamFile(line, 731, 12).YSToInt32();
-            pF040_2.정산_위탁검사직접지급금합계 = YSFun.SamFile(line, 743, 12).YSToInt32();
+            pF040_2.정산_본인부담환급금합계 = YSFun.SamFile(line, 539, 12).YSToInt64();
+            pF040_2.정산_보훈본인부담환급금합계 = YSFun.SamFile(line, 551, 12).YSToInt64();
+            pF040_2.정산_백대백미만본인부담환급금합계 = YSFun.SamFile(line, 563, 12).YSToInt64();
+            pF040_2.정산_상계환급금합계 = YSFun.SamFile(line, 575, 12).YSToInt64();
+            pF040_2.정산_본인추가부담금합계 = YSFun.SamFile(line, 587, 12).YSToInt64();
+            pF040_2.정산_보훈본인추가부담금합계 = YSFun.SamFile(line, 599, 12).YSToInt64();
+            pF040_2.정산_백대백미만본인추가부담금합계 = YSFun.SamFile(line, 611, 12).YSToInt64();
+            pF040_2.정산_상계추가부담금합계 = YSFun.SamFile(line, 623, 12).YSToInt64();
+            pF040_2.정산_요양급여비용총액1합계 = YSFun.SamFile(line, 635, 12).YSToInt64();
+            pF040_2.정산_본인부담금합계 = YSFun.SamFile(line, 647, 12).YSToInt64();
+            pF040_2.정산_지원금합계 = YSFun.SamFile(line, 659, 12).YSToInt64();
+            pF040_2.정산_장애인의료비합계 = YSFun.SamFile(line, 671, 12).YSToInt64();
+            pF040_2.정산_본인부담상한액초과금합계 = YSFun.SamFile(line, 683, 12).YSToInt64();
+            pF040_2.정산_본인부담상한액초과금차액 = YSFun.SamFile(line, 695, 12).YSToInt64();
+            pF040_2.정산_보험자부담금합계 = YSFun.SamFile(line, 707, 12).YSToInt64();
+            pF040_2.정산_보훈부담금합계 = YSFun.SamFile(line, 719, 12).YSToInt64();
+            pF040_2.정산_정산심사결정액합계 = YSFun.SamFile(line, 731, 12).YSToInt64();
+            pF040_2.정산_위탁검사직접지급금합계 = YSFun.SamFile(line, 743, 12).YSToInt64();
             // This settled-only difference field has no counterpart in the earlier block. That is
             // why the settled block ends at 873, 12 positions later than a mirror of 529..539
             // would suggest.
-            pF040_2.정산_정산심사결정차액합계 = YSFun.SamFile(line, 755, 12).YSToInt32();
-            pF040_2.공란_정산_약제상한차액총액합계 = YSFun.SamFile(line, 767, 12).YSToInt32();
-            pF040_2.공란_정산_수진자요양급여비용총액합계 = YSFun.SamFile(line, 779, 12).YSToInt32();
-            pF040_2.정산_건강보험백대백본인부담금총액합계 = YSFun.SamFile(line, 791, 12).YSToInt32();
-            pF040_2.정산_보훈본인일부부담금합계 = YSFun.SamFile(line, 803, 12).YSToInt32();
-            pF040_2.정산_백분의백미만총액합계 = YSFun.SamFile(line, 815, 12).YSToInt32();
-            pF040_2.정산_백분의백미만본인일부부담금합계 = YSFun.SamFile(line, 827, 12).YSToInt32();
-            pF040_2.정산_백분의백미만청구액합계 = YSFun.SamFile(line, 839, 12).YSToInt32();
-            pF040_2.정산_백분의백미만보훈청구액합계 = YSFun.SamFile(line, 851, 12).YSToInt32();
+            pF040_2.정산_정산심사결정차액합계 = YSFun.SamFile(line, 755, 12).YSToInt64();
+            pF040_2.공란_정산_약제상한차액총액합계 = YSFun.SamFile(line, 767, 12).YSToInt64();
+            pF040_2.공란_정산_수진자요양급여비용총액합계 = YSFun.SamFile(line, 779, 12).YSToInt64();
+            pF040_2.정산_건강보험백대백본인부담금총액합계 = YSFun.SamFile(line, 791, 12).YSToInt64();
+            pF040_2.정산_보훈본인일부부담금합계 = YSFun.SamFile(line, 803, 12).YSToInt64();
+            pF040_2.정산_백분의백미만총액합계 = YSFun.SamFile(line, 815, 12).YSToInt64();
+            pF040_2.정산_백분의백미만본인일부부담금합계 = YSFun.SamFile(line, 827, 12).YSToInt64();
+            pF040_2.정산_백분의백미만청구액합계 = YSFun.SamFile(line, 839, 12).YSToInt64();
+            pF040_2.정산_백분의백미만보훈청구액합계 = YSFun.SamFile(line, 851, 12).YSToInt64();
             // This count is 10 wide like 이전_건수합계, so the next field begins at 863+10=873.
             pF040_2.정산_건수합계 = YSFun.SamFile(line, 863, 10).YSToInt32();
-            pF040_2.정산심사결과인정금액합계 = YSFun.SamFile(line, 873, 12).YSToInt32();
-            pF040_2.공란_정산심사결과약제상한차액인정금액합계 = YSFun.SamFile(line, 885, 12).YSToInt32();
+            pF040_2.정산심사결과인정금액합계 = YSFun.SamFile(line, 873, 12).YSToInt64();
+            pF040_2.공란_정산심사결과약제상한차액인정금액합계 = YSFun.SamFile(line, 885, 12).YSToInt64();
             // This count is also 10 wide, so the dispensing figures start at 897+10=907.
             pF040_2.정산심사결과인정건수합계 = YSFun.SamFile(line, 897, 10).YSToInt32();
             // In SamFileDouble the last two arguments add up to the field width: 1+7=8 here, 4+2=6
@@ -417,18 +417,18 @@ namespace BrivoLor
             pF040_2.이전_조제횟수 = YSFun.SamFile(line, 915, 7).YSToInt32();
             pF040_2.이전_조제일수 = YSFun.SamFileDouble(line, 922, 6, 4, 2).YSToDouble();
             pF040_2.이전_약사수 = YSFun.SamFileDouble(line, 928, 4, 2, 2).YSToDouble();
-            pF040_2.이전_조제료 = YSFun.SamFile(line, 932, 12).YSToInt32();
-            pF040_2.이전_조제료차감액 = YSFun.SamFile(line, 944, 12).YSToInt32();
+            pF040_2.이전_조제료 = YSFun.SamFile(line, 932, 12).YSToInt64();
+            pF040_2.이전_조제료차감액 = YSFun.SamFile(line, 944, 12).YSToInt64();
             // The settled dispensing group repeats the earlier group's widths (8, 7, 6, 4, 12,
             // 12), offset by 49 positions: 907+49=956.
             pF040_2.정산_차등지수 = YSFun.SamFileDouble(line, 956, 8, 1, 7).YSToDouble();
             pF040_2.정산_조제횟수 = YSFun.SamFile(line, 964, 7).YSToInt32();
             pF040_2.정산_조제일수 = YSFun.SamFileDouble(line, 971, 6, 4, 2).YSToDouble();
             pF040_2.정산_약사수 = YSFun.SamFileDouble(line, 977, 4, 2, 2).YSToDouble();
-            pF040_2.정산_조제료 = YSFun.SamFile(line, 981, 12).YSToInt32();
-            pF040_2.정산_조제료차감액 = YSFun.SamFile(line, 993, 12).YSToInt32();
+            pF040_2.정산_조제료 = YSFun.SamFile(line, 981, 12).YSToInt64();
+            pF040_2.정산_조제료차감액 = YSFun.SamFile(line, 993, 12).YSToInt64();
             // This 12-wide difference closes the numeric part, so 참조란 starts at 1005+12=1017.
-            pF040_2.정산_정산심사결정차액 = YSFun.SamFile(line, 1005, 12).YSToInt32();
+            pF040_2.정산_정산심사결정차액 = YSFun.SamFile(line, 1005, 12).YSToInt64();
             // 참조란 spans 1017..2766, which makes a full record 2766 positions long
             // (1017+1750-1=2766).
             pF040_2.참조란 = YSFun.SamFile(line, 1017, 1750);
@@ -449,7 +449,7 @@ namespace BrivoLor
             pRow["정산업무코드"] = pF040_2.정산업무코드;
             pRow["정산업무명"] = pF040_2.정산업무명;
             pRow["정산담당전화번호"] = pF040_2.정산담당전화번호;
-            // Each value is assigned with the same name it was read under. The int and double
+            // Each value is assigned with the same name it was read under. The int, long and double
             // fields land in columns of the same type, so no conversion happens at assignment.
             pRow["이전_본인부담환급금합계"] = pF040_2.이전_본인부담환급금합계;
             pRow["이전_보훈본인부담환급금합계"] = pF040_2.이전_보훈본인부담환급금합계;

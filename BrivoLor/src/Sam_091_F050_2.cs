@@ -95,81 +95,81 @@ namespace BrivoLor
             pDataColumn = new DataColumn("정산담당전화번호", typeof(string));
             pDataTable.Columns.Add(pDataColumn);
 
-            // From here every amount and count is an int column. Each value is stored as whatever
-            // YSToInt32 returns for its slice.
-            pDataColumn = new DataColumn("이전_본인부담환급금합계", typeof(int));
+            // From here every amount is a long column and every count an int column. Each value is
+            // stored as whatever YSToInt64 or YSToInt32 returns for its slice.
+            pDataColumn = new DataColumn("이전_본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보훈본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보훈본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백대백미만본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백대백미만본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_상계환급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_상계환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보훈본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보훈본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백대백미만본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백대백미만본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_상계추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_상계추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_의료급여비용총액1합계", typeof(int));
+            pDataColumn = new DataColumn("이전_의료급여비용총액1합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_대불금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_대불금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_장애인의료비합계", typeof(int));
+            pDataColumn = new DataColumn("이전_장애인의료비합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보장기관부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보장기관부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보훈청구액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보훈청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_이전심사결정액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_이전심사결정액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_의료급여비용총액2합계", typeof(int));
+            pDataColumn = new DataColumn("이전_의료급여비용총액2합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_위탁검사직접지급금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_위탁검사직접지급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_이전_약제상한차액총액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_이전_약제상한차액총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_이전_수진자의료급여비용총액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_이전_수진자의료급여비용총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_의료급여백대백본인부담금총액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_의료급여백대백본인부담금총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_보훈본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_보훈본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백분의백미만총액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백분의백미만총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백분의백미만본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백분의백미만본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백분의백미만청구액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백분의백미만청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("이전_백분의백보훈청구액합계", typeof(int));
+            pDataColumn = new DataColumn("이전_백분의백보훈청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
             pDataColumn = new DataColumn("이전_수급권확인대상건수합계", typeof(int));
@@ -178,82 +178,82 @@ namespace BrivoLor
             pDataColumn = new DataColumn("이전_건수합계", typeof(int));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보훈본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보훈본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백대백미만본인부담환급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백대백미만본인부담환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_상계환급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_상계환급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보훈본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보훈본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백대백미만본인추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백대백미만본인추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_상계추가부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_상계추가부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_의료급여비용총액1합계", typeof(int));
+            pDataColumn = new DataColumn("정산_의료급여비용총액1합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_대불금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_대불금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_장애인의료비합계", typeof(int));
+            pDataColumn = new DataColumn("정산_장애인의료비합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보장기관부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보장기관부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보훈부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보훈부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_정산심사결정액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_정산심사결정액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_의료급여비용총액2합계", typeof(int));
+            pDataColumn = new DataColumn("정산_의료급여비용총액2합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_위탁검사직접지급금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_위탁검사직접지급금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_정산심사결정차액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_정산심사결정차액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_정산_약제상한차액총액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_정산_약제상한차액총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_정산_수진자의료급여비용총액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_정산_수진자의료급여비용총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_의료급여백대백본인부담금총액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_의료급여백대백본인부담금총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_보훈본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_보훈본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백분의백미만총액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백분의백미만총액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백분의백미만본인일부부담금합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백분의백미만본인일부부담금합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백분의백미만청구액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백분의백미만청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산_백분의백미만보훈청구액합계", typeof(int));
+            pDataColumn = new DataColumn("정산_백분의백미만보훈청구액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
             pDataColumn = new DataColumn("정산_수급권확인대상건수합계", typeof(int));
@@ -262,10 +262,10 @@ namespace BrivoLor
             pDataColumn = new DataColumn("정산_건수합계", typeof(int));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("정산심사결과인정금액합계", typeof(int));
+            pDataColumn = new DataColumn("정산심사결과인정금액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
-            pDataColumn = new DataColumn("공란_약제상한차액인정또는조정금액합계", typeof(int));
+            pDataColumn = new DataColumn("공란_약제상한차액인정또는조정금액합계", typeof(long));
             pDataTable.Columns.Add(pDataColumn);
 
             pDataColumn = new DataColumn("정산심사결과인정건수합계", typeof(int));
@@ -316,31 +316,31 @@ namespace BrivoLor
             pF050_2.정산담당전화번호 = YSFun.SamFile(line, 197, 20);
             // The amount block that holds the values before settlement begins at 217, right after
             // the 20-wide phone field (197 + 20). Each amount in it is 12 wide.
-            pF050_2.이전_본인부담환급금합계 = YSFun.SamFile(line, 217, 12).YSToInt32();
-            pF050_2.이전_보훈본인부담환급금합계 = YSFun.SamFile(line, 229, 12).YSToInt32();
-            pF050_2.이전_백대백미만본인부담환급금합계 = YSFun.SamFile(line, 241, 12).YSToInt32();
-            pF050_2.이전_상계환급금합계 = YSFun.SamFile(line, 253, 12).YSToInt32();
-            pF050_2.이전_본인추가부담금합계 = YSFun.SamFile(line, 265, 12).YSToInt32();
-            pF050_2.이전_보훈본인추가부담금합계 = YSFun.SamFile(line, 277, 12).YSToInt32();
-            pF050_2.이전_백대백미만본인추가부담금합계 = YSFun.SamFile(line, 289, 12).YSToInt32();
-            pF050_2.이전_상계추가부담금합계 = YSFun.SamFile(line, 301, 12).YSToInt32();
-            pF050_2.이전_의료급여비용총액1합계 = YSFun.SamFile(line, 313, 12).YSToInt32();
-            pF050_2.이전_본인일부부담금합계 = YSFun.SamFile(line, 325, 12).YSToInt32();
-            pF050_2.이전_대불금합계 = YSFun.SamFile(line, 337, 12).YSToInt32();
-            pF050_2.이전_장애인의료비합계 = YSFun.SamFile(line, 349, 12).YSToInt32();
-            pF050_2.이전_보장기관부담금합계 = YSFun.SamFile(line, 361, 12).YSToInt32();
-            pF050_2.이전_보훈청구액합계 = YSFun.SamFile(line, 373, 12).YSToInt32();
-            pF050_2.이전_이전심사결정액합계 = YSFun.SamFile(line, 385, 12).YSToInt32();
-            pF050_2.이전_의료급여비용총액2합계 = YSFun.SamFile(line, 397, 12).YSToInt32();
-            pF050_2.이전_위탁검사직접지급금합계 = YSFun.SamFile(line, 409, 12).YSToInt32();
-            pF050_2.공란_이전_약제상한차액총액합계 = YSFun.SamFile(line, 421, 12).YSToInt32();
-            pF050_2.공란_이전_수진자의료급여비용총액합계 = YSFun.SamFile(line, 433, 12).YSToInt32();
-            pF050_2.이전_의료급여백대백본인부담금총액합계 = YSFun.SamFile(line, 445, 12).YSToInt32();
-            pF050_2.이전_보훈본인일부부담금합계 = YSFun.SamFile(line, 457, 12).YSToInt32();
-            pF050_2.이전_백분의백미만총액합계 = YSFun.SamFile(line, 469, 12).YSToInt32();
-            pF050_2.이전_백분의백미만본인일부부담금합계 = YSFun.SamFile(line, 481, 12).YSToInt32();
-            pF050_2.이전_백분의백미만청구액합계 = YSFun.SamFile(line, 493, 12).YSToInt32();
-            pF050_2.이전_백분의백보훈청구액합계 = YSFun.SamFile(line, 505, 12).YSToInt32();
+            pF050_2.이전_본인부담환급금합계 = YSFun.SamFile(line, 217, 12).YSToInt64();
+            pF050_2.이전_보훈본인부담환급금합계 = YSFun.SamFile(line, 229, 12).YSToInt64();
+            pF050_2.이전_백대백미만본인부담환급금합계 = YSFun.SamFile(line, 241, 12).YSToInt64();
+            pF050_2.이전_상계환급금합계 = YSFun.SamFile(line, 253, 12).YSToInt64();
+            pF050_2.이전_본인추가부담금합계 = YSFun.SamFile(line, 265, 12).YSToInt64();
+            pF050_2.이전_보훈본인추가부담금합계 = YSFun.SamFile(line, 277, 12).YSToInt64();
+            pF050_2.이전_백대백미만본인추가부담금합계 = YSFun.SamFile(line, 289, 12).YSToInt64();
+            pF050_2.이전_상계추가부담금합계 = YSFun.SamFile(line, 301, 12).YSToInt64();
+            pF050_2.이전_의료급여비용총액1합계 = YSFun.SamFile(line, 313, 12).YSToInt64();
+            pF050_2.이전_본인일부부담금합계 = YSFun.SamFile(line, 325, 12).YSToInt64();
+            pF050_2.이전_대불금합계 = YSFun.SamFile(line, 337, 12).YSToInt64();
+            pF050_2.이전_장애인의료비합계 = YSFun.SamFile(line, 349, 12).YSToInt64();
+            pF050_2.이전_보장기관부담금합계 = YSFun.SamFile(line, 361, 12).YSToInt64();
+            pF050_2.이전_보훈청구액합계 = YSFun.SamFile(line, 373, 12).YSToInt64();
+            pF050_2.이전_이전심사결정액합계 = YSFun.SamFile(line, 385, 12).YSToInt64();
+            pF050_2.이전_의료급여비용총액2합계 = YSFun.SamFile(line, 397, 12).YSToInt64();
+            pF050_2.이전_위탁검사직접지급금합계 = YSFun.SamFile(line, 409, 12).YSToInt64();
+            pF050_2.공란_이전_약제상한차액총액합계 = YSFun.SamFile(line, 421, 12).YSToInt64();
+            pF050_2.공란_이전_수진자의료급여비용총액합계 = YSFun.SamFile(line, 433, 12).YSToInt64();
+            pF050_2.이전_의료급여백대백본인부담금총액합계 = YSFun.SamFile(line, 445, 12).YSToInt64();
+            pF050_2.이전_보훈본인일부부담금합계 = YSFun.SamFile(line, 457, 12).YSToInt64();
+            pF050_2.이전_백분의백미만총액합계 = YSFun.SamFile(line, 469, 12).YSToInt64();
+            pF050_2.이전_백분의백미만본인일부부담금합계 = YSFun.SamFile(line, 481, 12).YSToInt64();
+            pF050_2.이전_백분의백미만청구액합계 = YSFun.SamFile(line, 493, 12).YSToInt64();
+            pF050_2.이전_백분의백보훈청구액합계 = YSFun.SamFile(line, 505, 12).YSToInt64();
             // The two count fields are 10 wide, not 12. After them the settled block starts at 527
             // + 10 = 537. Widening either one moves the whole settled block.
             pF050_2.이전_수급권확인대상건수합계 = YSFun.SamFile(line, 517, 10).YSToInt32();
@@ -348,38 +348,38 @@ namespace BrivoLor
             // The settled amounts repeat the previous block in the same order, one extra field
             // excepted. 정산_정산심사결정차액합계 at 741 has no counterpart among the previous amounts, so the
             // two blocks do not share fixed offsets after that point.
-            pF050_2.정산_본인부담환급금합계 = YSFun.SamFile(line, 537, 12).YSToInt32();
-            pF050_2.정산_보훈본인부담환급금합계 = YSFun.SamFile(line, 549, 12).YSToInt32();
-            pF050_2.정산_백대백미만본인부담환급금합계 = YSFun.SamFile(line, 561, 12).YSToInt32();
-            pF050_2.정산_상계환급금합계 = YSFun.SamFile(line, 573, 12).YSToInt32();
-            pF050_2.정산_본인추가부담금합계 = YSFun.SamFile(line, 585, 12).YSToInt32();
-            pF050_2.정산_보훈본인추가부담금합계 = YSFun.SamFile(line, 597, 12).YSToInt32();
-            pF050_2.정산_백대백미만본인추가부담금합계 = YSFun.SamFile(line, 609, 12).YSToInt32();
-            pF050_2.정산_상계추가부담금합계 = YSFun.SamFile(line, 621, 12).YSToInt32();
-            pF050_2.정산_의료급여비용총액1합계 = YSFun.SamFile(line, 633, 12).YSToInt32();
-            pF050_2.정산_본인일부부담금합계 = YSFun.SamFile(line, 645, 12).YSToInt32();
-            pF050_2.정산_대불금합계 = YSFun.SamFile(line, 657, 12).YSToInt32();
-            pF050_2.정산_장애인의료비합계 = YSFun.SamFile(line, 669, 12).YSToInt32();
-            pF050_2.정산_보장기관부담금합계 = YSFun.SamFile(line, 681, 12).YSToInt32();
-            pF050_2.정산_보훈부담금합계 = YSFun.SamFile(line, 693, 12).YSToInt32();
-            pF050_2.정산_정산심사결정액합계 = YSFun.SamFile(line, 705, 12).YSToInt32();
-            pF050_2.정산_의료급여비용총액2합계 = YSFun.SamFile(line, 717, 12).YSToInt32();
-            pF050_2.정산_위탁검사직접지급금합계 = YSFun.SamFile(line, 729, 12).YSToInt32();
-            pF050_2.정산_정산심사결정차액합계 = YSFun.SamFile(line, 741, 12).YSToInt32();
-            pF050_2.공란_정산_약제상한차액총액합계 = YSFun.SamFile(line, 753, 12).YSToInt32();
-            pF050_2.공란_정산_수진자의료급여비용총액합계 = YSFun.SamFile(line, 765, 12).YSToInt32();
-            pF050_2.정산_의료급여백대백본인부담금총액합계 = YSFun.SamFile(line, 777, 12).YSToInt32();
-            pF050_2.정산_보훈본인일부부담금합계 = YSFun.SamFile(line, 789, 12).YSToInt32();
-            pF050_2.정산_백분의백미만총액합계 = YSFun.SamFile(line, 801, 12).YSToInt32();
-            pF050_2.정산_백분의백미만본인일부부담금합계 = YSFun.SamFile(line, 813, 12).YSToInt32();
-            pF050_2.정산_백분의백미만청구액합계 = YSFun.SamFile(line, 825, 12).YSToInt32();
-            pF050_2.정산_백분의백미만보훈청구액합계 = YSFun.SamFile(line, 837, 12).YSToInt32();
+            pF050_2.정산_본인부담환급금합계 = YSFun.SamFile(line, 537, 12).YSToInt64();
+            pF050_2.정산_보훈본인부담환급금합계 = YSFun.SamFile(line, 549, 12).YSToInt64();
+            pF050_2.정산_백대백미만본인부담환급금합계 = YSFun.SamFile(line, 561, 12).YSToInt64();
+            pF050_2.정산_상계환급금합계 = YSFun.SamFile(line, 573, 12).YSToInt64();
+            pF050_2.정산_본인추가부담금합계 = YSFun.SamFile(line, 585, 12).YSToInt64();
+            pF050_2.정산_보훈본인추가부담금합계 = YSFun.SamFile(line, 597, 12).YSToInt64();
+            pF050_2.정산_백대백미만본인추가부담금합계 = YSFun.SamFile(line, 609, 12).YSToInt64();
+            pF050_2.정산_상계추가부담금합계 = YSFun.SamFile(line, 621, 12).YSToInt64();
+            pF050_2.정산_의료급여비용총액1합계 = YSFun.SamFile(line, 633, 12).YSToInt64();
+            pF050_2.정산_본인일부부담금합계 = YSFun.SamFile(line, 645, 12).YSToInt64();
+            pF050_2.정산_대불금합계 = YSFun.SamFile(line, 657, 12).YSToInt64();
+            pF050_2.정산_장애인의료비합계 = YSFun.SamFile(line, 669, 12).YSToInt64();
+            pF050_2.정산_보장기관부담금합계 = YSFun.SamFile(line, 681, 12).YSToInt64();
+            pF050_2.정산_보훈부담금합계 = YSFun.SamFile(line, 693, 12).YSToInt64();
+            pF050_2.정산_정산심사결정액합계 = YSFun.SamFile(line, 705, 12).YSToInt64();
+            pF050_2.정산_의료급여비용총액2합계 = YSFun.SamFile(line, 717, 12).YSToInt64();
+            pF050_2.정산_위탁검사직접지급금합계 = YSFun.SamFile(line, 729, 12).YSToInt64();
+            pF050_2.정산_정산심사결정차액합계 = YSFun.SamFile(line, 741, 12).YSToInt64();
+            pF050_2.공란_정산_약제상한차액총액합계 = YSFun.SamFile(line, 753, 12).YSToInt64();
+            pF050_2.공란_정산_수진자의료급여비용총액합계 = YSFun.SamFile(line, 765, 12).YSToInt64();
+            pF050_2.정산_의료급여백대백본인부담금총액합계 = YSFun.SamFile(line, 777, 12).YSToInt64();
+            pF050_2.정산_보훈본인일부부담금합계 = YSFun.SamFile(line, 789, 12).YSToInt64();
+            pF050_2.정산_백분의백미만총액합계 = YSFun.SamFile(line, 801, 12).YSToInt64();
+            pF050_2.정산_백분의백미만본인일부부담금합계 = YSFun.SamFile(line, 813, 12).YSToInt64();
+            pF050_2.정산_백분의백미만청구액합계 = YSFun.SamFile(line, 825, 12).YSToInt64();
+            pF050_2.정산_백분의백미만보훈청구액합계 = YSFun.SamFile(line, 837, 12).YSToInt64();
             // The settled counts are again 10 wide, at 849 and 859. The recognised-amount fields
             // follow at 869.
             pF050_2.정산_수급권확인대상건수합계 = YSFun.SamFile(line, 849, 10).YSToInt32();
             pF050_2.정산_건수합계 = YSFun.SamFile(line, 859, 10).YSToInt32();
-            pF050_2.정산심사결과인정금액합계 = YSFun.SamFile(line, 869, 12).YSToInt32();
-            pF050_2.공란_약제상한차액인정또는조정금액합계 = YSFun.SamFile(line, 881, 12).YSToInt32();
+            pF050_2.정산심사결과인정금액합계 = YSFun.SamFile(line, 869, 12).YSToInt64();
+            pF050_2.공란_약제상한차액인정또는조정금액합계 = YSFun.SamFile(line, 881, 12).YSToInt64();
             // This count is 10 wide. It ends at 902, so the reference field begins at 903.
             pF050_2.정산심사결과인정건수합계 = YSFun.SamFile(line, 893, 10).YSToInt32();
             // The reference field runs from 903 for 1750 positions. A full-length line is

@@ -15,6 +15,15 @@ namespace YS.Core
         }
 
         /// <summary>
+        /// The value as a long; null, DBNull, "" and text that is no number give 0.
+        /// </summary>
+        public static long YSToInt64(this object pValue)
+        {
+            long lValue;
+            return long.TryParse(Convert.ToString(pValue, CultureInfo.InvariantCulture), NumberStyles.Integer, CultureInfo.InvariantCulture, out lValue) ? lValue : 0;
+        }
+
+        /// <summary>
         /// The value as a double; null, DBNull, "" and text that is no number give 0.
         /// </summary>
         public static double YSToDouble(this object pValue)

@@ -98,7 +98,7 @@ namespace BrivoLor.Tests
             bool b보험 = strFile == "F040";
             int w = strVersion == "091" ? 2 : 0;
             Write(strFile + ".1", Line(b보험 ? 68 : 67, strVersion));
-            Write(strFile + ".2", Line(b보험 ? 2766 : 2652, Key(1), 38, "홍길동", 217, "000000012345"), Line(b보험 ? 2766 : 2652, Key(2), 38, "김철수"));
+            Write(strFile + ".2", Line(b보험 ? 2766 : 2652, Key(1), 38, "홍길동", 217, "003000012345"), Line(b보험 ? 2766 : 2652, Key(2), 38, "김철수"));
             Write(strFile + ".3", Line(b보험 ? 2640 : 2529, Key(1, 1), 48, "이영희"), Line(b보험 ? 2640 : 2529, Key(2, 1), 48, "최지우"), Line(b보험 ? 2640 : 2529, Key(2, 2), 48, "박똠수"));
             Write(strFile + ".4", Line(1990 + 2 * w, Key(1, 1), 50, "0001"), Line(1990 + 2 * w, Key(2, 2), 50, "0002"),
                 Line(1990 + 2 * w, Key(2, 2), 50, "0003", 68, new string('0', 6 + w) + "1500", 153 + w, "B0000003"));
@@ -107,7 +107,7 @@ namespace BrivoLor.Tests
 
             Form pForm = Show(b보험 ? (Form)new frm보험정산내역() : new frm보호정산내역());
             Assert.Equal(new[] { 1, 2, 1, 1, 1, 1 }, Enumerable.Range(1, 6).Select(i => Rows(pForm, i)));
-            Assert.Equal(12345m, ((XInteger)Find(pForm, "_xit2이전_본인부담환급금합계")).Value);
+            Assert.Equal(3000012345m, ((XInteger)Find(pForm, "_xit2이전_본인부담환급금합계")).Value);
 
             View(pForm, 2).FocusedRowHandle = 1;
             Assert.Equal("김철수", Find(pForm, "_xtt2통보자").Text);
