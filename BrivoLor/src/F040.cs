@@ -91,7 +91,7 @@ namespace BrivoLor
     /// <summary>
     /// Summary record holding each summed amount twice. The 이전_ fields hold the values before
     /// settlement and the 정산_ fields the values after. The 12-position totals are Int64, because they
-    /// can pass 2,147,483,647; counts and dispensing figures are Int32. The four fields for 차등지수, 조제일수 and 약사수 are Double because they
+    /// can pass 2,147,483,647; counts and 조제횟수 are Int32. The four fields for 차등지수, 조제일수 and 약사수 are Double because they
     /// can be fractional.
     /// </summary>
     public class F040_2

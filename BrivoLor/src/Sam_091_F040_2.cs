@@ -268,7 +268,7 @@ namespace BrivoLor
             pDataTable.Columns.Add(pDataColumn);
 
             // The 차등지수, 조제일수 and 약사수 columns are typed double because their fields are read with
-            // SamFileDouble. The remaining dispensing figures stay int.
+            // SamFileDouble. 조제횟수 stays int and the 조제료 amounts are long.
             pDataColumn = new DataColumn("이전_차등지수", typeof(double));
             pDataTable.Columns.Add(pDataColumn);
 
